@@ -1,0 +1,7 @@
+using DWGdirect.Geometry;
+using DWGdirect.DatabaseServices;
+using DWGdirect.Runtime;
+
+namespace DWGdirect.DatabaseServices
+{
+}

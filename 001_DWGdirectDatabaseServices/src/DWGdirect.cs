@@ -1,0 +1,6 @@
+using DWGdirect.Runtime;
+
+
+namespace DWGdirect.DatabaseServices
+{
+}

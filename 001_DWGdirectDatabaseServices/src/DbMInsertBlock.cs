@@ -1,0 +1,6 @@
+using DWGdirect.Geometry;
+using DWGdirect.Colors;
+
+namespace DWGdirect.DatabaseServices
+{
+}

@@ -1,0 +1,5 @@
+using DWGdirect.Runtime;
+
+namespace DWGdirect.DatabaseServices
+{
+}

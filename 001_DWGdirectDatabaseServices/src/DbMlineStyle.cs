@@ -1,0 +1,6 @@
+using DWGdirect.Runtime;
+using DWGdirect.Colors;
+
+namespace DWGdirect.DatabaseServices
+{
+}

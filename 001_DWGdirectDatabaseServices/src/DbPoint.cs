@@ -1,0 +1,7 @@
+using DWGdirect.Colors;
+using DWGdirect.Geometry;
+using DWGdirect.Runtime;
+
+namespace DWGdirect.DatabaseServices
+{
+}

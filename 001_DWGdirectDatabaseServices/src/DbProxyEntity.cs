@@ -1,0 +1,6 @@
+using DWGdirect.Geometry;
+using DWGdirect.Runtime;
+
+namespace DWGdirect.DatabaseServices
+{
+}

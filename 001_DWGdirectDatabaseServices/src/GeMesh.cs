@@ -1,0 +1,5 @@
+namespace DWGdirect.DatabaseServices
+{
+    using DWGdirect.Geometry;
+    using DWGdirect.Geometry.FuzzyLogic;
+}

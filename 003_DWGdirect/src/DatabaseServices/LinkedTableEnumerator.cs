@@ -1,0 +1,84 @@
+using System.Runtime.InteropServices;
+using DWGdirect;
+using DWGdirect.Runtime;
+using DWGdirect.Geometry;
+using DWGdirect.GraphicsInterface;
+using DWGdirect.DatabaseServices;
+using DWGdirect.EditorInput;
+using DWGdirect.Ui;
+
+namespace DWGdirect.DatabaseServices
+{
+  /// <summary>
+  /// Walks a linked table by row, by column, or diagonally cell by cell, depending on the option
+  /// flags.
+  /// </summary>
+  public sealed class LinkedTableEnumerator : TableEnumerator
+  {
+    private TableEnumeratorOption eOptions;
+    private LinkedTableData cTable;
+    private int iRow;
+    private int iCol;
+
+    [return: MarshalAs(UnmanagedType.U1)]
+    public sealed override bool MoveNext()
+    {
+      // The row flag wins: if both row and column flags are set, only rows are iterated.
+      TableEnumeratorOption option = this.eOptions;
+      if ((option & TableEnumeratorOption.IterateRows) != 0)
+      {
+        this.iRow = this.iRow + 1;
+        return this.iRow < this.cTable.NumberOfRows;
+      }
+      if ((option & TableEnumeratorOption.IterateColumns) != 0)
+      {
+        this.iCol = this.iCol + 1;
+        return this.iCol < this.cTable.NumberOfColumns;
+      }
+      // Diagonal mode moves row and column together, e.g. (-1,-1) then (0,0), (1,1); it stops at
+      // the smaller table dimension.
+      while (true)
+      {
+        this.iRow = this.iRow + 1;
+        this.iCol = this.iCol + 1;
+        if (this.IsValidCell())
+        {
+          CellStates cellState = this.cTable.GetCellState(this.iRow, this.iCol);
+          TableEnumeratorOption options2 = this.eOptions;
+          // Cells with read-only content or format are skipped when asked, and the loop goes on to
+          // the next diagonal cell.
+          if ((options2 & TableEnumeratorOption.SkipReadOnlyContent) != 0)
+          {
+            if ((cellState & CellStates.ContentReadOnly) != 0)
+              continue;
+          }
+          if ((options2 & TableEnumeratorOption.SkipReadOnlyFormat) == 0 || (cellState & CellStates.FormatReadOnly) == 0)
+            break;
+        }
+        else
+          return false;
+      }
+      return true;
+    }
+
+    public sealed override void Reset()
+    {
+      // -1 places the cursor before the first row and column, so the first MoveNext lands on index
+      // 0.
+      this.iRow = -1;
+      this.iCol = -1;
+    }
+
+    [return: MarshalAs(UnmanagedType.U1)]
+    private bool IsValidCell()
+    {
+      // A column of -1 counts as valid in row mode, because only the row index moves there; the
+      // same holds for a row of -1 in column mode.
+      bool validColumn = (this.iCol >= 0 && this.iCol < this.cTable.NumberOfColumns)
+        || ((this.eOptions & TableEnumeratorOption.IterateRows) != 0 && this.iCol == -1);
+      bool validRow = (this.iRow >= 0 && this.iRow < this.cTable.NumberOfRows)
+        || ((this.eOptions & TableEnumeratorOption.IterateColumns) != 0 && this.iRow == -1);
+      return validColumn && validRow;
+    }
+  }
+}

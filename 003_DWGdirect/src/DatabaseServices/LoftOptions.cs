@@ -1,0 +1,86 @@
+using System;
+using DWGdirect.Runtime;
+using DWGdirect;
+using M = DWGdirect;
+using DWGdirect.DatabaseServices;
+
+namespace DWGdirect.DatabaseServices
+{
+  /// <summary>
+  /// The .NET wrapper for class OdDbLoftOptions.
+  /// </summary>
+  [Runtime.Wrapper("OdDbLoftOptions")]
+  public partial class LoftOptions : Runtime.DisposableWrapper, ICloneable
+  {
+    unsafe internal OdDbLoftOptions* GetImpObj()
+    {
+      return (OdDbLoftOptions*)UnmanagedObject.ToPointer();
+    }
+
+    unsafe protected internal LoftOptions(IntPtr unmanagedPointer, Boolean autoDelete)
+      : base(unmanagedPointer, autoDelete)
+    {      
+    }
+
+    unsafe public void CheckPathCurve(Entity pathCurve, Boolean displayErrorMessages)
+    {
+      // Any native result other than eOk is turned into a Runtime.Exception that carries the same
+      // status value.
+      Int32 wrappedResult = Interop.oblo_checkPathCurve(GetImpObj(), pathCurve.GetImpObj(), displayErrorMessages);
+      if (M.OdResult.eOk != (M.OdResult)wrappedResult)
+      {
+        throw new Runtime.Exception((ErrorStatus)wrappedResult);
+      }
+    }
+
+    /// <summary>
+    /// The check runs when the result object is constructed, using this instance's options.
+    /// </summary>
+    unsafe public LoftOptionsCheckCurvesOut CheckCrossSectionCurves(Entity[] crossSectionCurves, Boolean displayErrorMessages)
+    {
+      return new LoftOptionsCheckCurvesOut(this, crossSectionCurves, displayErrorMessages);
+    }
+
+    unsafe public LoftOptionsCheckCurvesOut CheckLoftCurves(Entity[] crossSectionCurves, Entity[] guideCurves, Entity pPathCurve, Boolean displayErrorMessages)
+    {
+      return new LoftOptionsCheckCurvesOut(this, crossSectionCurves, guideCurves, pPathCurve, displayErrorMessages);
+    }
+
+    unsafe public Object Clone()
+    {
+      OdDbLoftOptions* cloned;
+      OdDbLoftOptions* tmpVar;
+      // Raw native storage is allocated first and the copy is built into it afterwards.
+      tmpVar = (OdDbLoftOptions*)Interop.@new(8u);
+      try
+      {
+        // When the allocation returned null, no copy is attempted and cloned stays null.
+        cloned = (null == tmpVar) ? null : Interop.oblo_copy(tmpVar, GetImpObj());
+      }
+      catch
+      {
+        // If the copy throws, the raw storage is freed here, because no wrapper owns it yet.
+        if (null != tmpVar)
+        {
+          Interop.delete(tmpVar);
+        }
+        throw;
+      }
+      IntPtr cloned_cpp = new IntPtr(cloned);
+      // autoDelete is true, so the new wrapper owns the copy and frees it when disposed.
+      return new LoftOptions(cloned_cpp, true);
+    }
+
+    unsafe protected sealed override void DeleteUnmanagedObject()
+    {
+      OdDbLoftOptions* thisObj = GetImpObj();
+      if (null != thisObj)
+      {
+        // The native destructor must run before delete frees the storage, in the same order the
+        // clone built it.
+        Interop.oblo_destructor(thisObj);
+        Interop.delete(thisObj);
+      }
+    }
+  }
+}

@@ -1,0 +1,20 @@
+using System.Runtime.InteropServices;
+
+namespace ATL
+{
+    /// <summary>
+    /// Fixed four-byte sequential layout, so native routines see this struct exactly as declared.
+    /// </summary>
+    [StructLayout(LayoutKind.Sequential, Size = 4)]
+    internal unsafe struct NativeHandle
+    {
+        public static void CopyFrom(NativeHandle* p, NativeHandle* t)
+        {
+            Module1.clt(p, t);
+        }
+        public static void Release(NativeHandle* p)
+        {
+            Module1.clu(p);
+        }
+    }
+}
