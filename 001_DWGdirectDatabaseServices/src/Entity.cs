@@ -2,7 +2,6 @@ using System;
 using DWGdirect.Geometry;
 using DWGdirect.Runtime;
 using DWGdirect.Colors;
-using DWGdirect.Geometry.FuzzyLogic;
 
 namespace DWGdirect.DatabaseServices
 {

@@ -1,5 +1,4 @@
 namespace DWGdirect.DatabaseServices
 {
     using DWGdirect.Geometry;
-    using DWGdirect.Geometry.FuzzyLogic;
 }

@@ -1,6 +1,5 @@
 using DWGdirect.Geometry;
 using DWGdirect.DatabaseServices;
-using DWGdirect.BoundaryRepresentation;
 using DWGdirect.Runtime;
 
 namespace DWGdirect.DatabaseServices

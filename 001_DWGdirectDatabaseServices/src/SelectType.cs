@@ -1,7 +1,6 @@
 using DWGdirect.Geometry;
 using DWGdirect.Colors;
 using DWGdirect.Runtime;
-using DWGdirect.Geometry.FuzzyLogic;
 
 namespace DWGdirect.DatabaseServices
 {

@@ -32,6 +32,11 @@ namespace DWGdirect.DatabaseServices
     protected internal string sFindFile;
 
     /// <summary>
+    /// The database that the host works on, set by the host.
+    /// </summary>
+    public static Database WorkingDatabase { get; set; }
+
+    /// <summary>
     /// The only member a subclass must supply.
     /// </summary>
     public abstract string FindFile( string fileName, Database database, FindFileHint hint );
@@ -140,6 +145,11 @@ namespace DWGdirect.DatabaseServices
     internal ImpHostApplicationServices(IntPtr unmanagedPointer, [MarshalAs( UnmanagedType.U1 )] bool autoDelete)
       : base(unmanagedPointer, autoDelete)
     {
+    }
+
+    public override unsafe string FindFile( string fileName, Database database, FindFileHint hint )
+    {
+      return GetImpObj()->findFile( fileName, database == null ? null : database.GetImpObj(), hint );
     }
   }
 }

@@ -40,6 +40,15 @@ namespace DWGdirect.Runtime {
         }
 
         /// <summary>
+        /// Constructor for a status alone; the message is the status name
+        /// </summary>
+        /// <param name="es">Error Status</param>
+        public Exception(ErrorStatus es)
+            : base(es.ToString()) {
+            m_es = es;
+        }
+
+        /// <summary>
         /// Constructor for exceptions with no message
         /// </summary>
         public Exception()

@@ -1,0 +1,19 @@
+using System;
+using DWGdirect.Runtime;
+
+namespace DWGdirect.DatabaseServices
+{
+    [Wrapper("AcDbText")]
+    public class DBText : Entity
+    {
+        protected internal DBText(IntPtr unmanagedObjPtr, bool autoDelete)
+            : base(unmanagedObjPtr, autoDelete)
+        {
+        }
+
+        internal new unsafe OdDbText* GetImpObj()
+        {
+            return (OdDbText*)UnmanagedObject.ToPointer();
+        }
+    }
+}

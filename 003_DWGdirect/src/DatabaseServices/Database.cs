@@ -1,0 +1,19 @@
+using System;
+using DWGdirect.Runtime;
+
+namespace DWGdirect.DatabaseServices
+{
+    [Wrapper("AcDbDatabase")]
+    public class Database : RXObject
+    {
+        protected internal Database(IntPtr unmanagedObjPtr, bool autoDelete)
+            : base(unmanagedObjPtr, autoDelete)
+        {
+        }
+
+        internal unsafe OdDbDatabase* GetImpObj()
+        {
+            return (OdDbDatabase*)UnmanagedObject.ToPointer();
+        }
+    }
+}

@@ -1,0 +1,136 @@
+// Stand-in for the native CAD kernel: a native object is a block of zeroed unmanaged memory with
+// a header just before it that names its native class (and through the class, its parent).
+// The stand-in also plays the host: it makes native objects of named classes, frees them, and
+// keeps for each object the values that its setters store.
+using System;
+using System.Collections.Generic;
+using System.Runtime.InteropServices;
+
+/// <summary>A native class description: its name and its parent class.</summary>
+public unsafe struct OdRxClass
+{
+    public IntPtr m_name;
+    public OdRxClass* m_parent;
+
+    public string name() => Marshal.PtrToStringAnsi(m_name);
+
+    public OdRxClass* myParent() => m_parent;
+}
+
+/// <summary>The base of every native runtime object made by the kernel.</summary>
+public unsafe struct OdRxObject
+{
+    public OdRxClass* isA()
+    {
+        fixed (OdRxObject* self = &this)
+            return Kernel.ClassOf(self);
+    }
+
+    public void release()
+    {
+        fixed (OdRxObject* self = &this)
+            Kernel.Free(self);
+    }
+}
+
+public static unsafe class Kernel
+{
+    private const int HeaderSize = 16;
+
+    /// <summary>Native class name and the name of its parent.</summary>
+    private static readonly string[,] s_hierarchy =
+    {
+        { "AcDbObject", "RxObject" }, { "AcDbEntity", "AcDbObject" }, { "AcDbCurve", "AcDbEntity" },
+        { "AcDbDatabase", "RxObject" }, { "AcDbText", "AcDbEntity" }, { "AcDbAttribute", "AcDbText" },
+        { "AcDbDimension", "AcDbEntity" }, { "AcDbAlignedDimension", "AcDbDimension" },
+        { "AcDbArcDimension", "AcDbDimension" }, { "AcDbDiametricDimension", "AcDbDimension" },
+        { "AcDb2LineAngularDimension", "AcDbDimension" }, { "AcDbOrdinateDimension", "AcDbDimension" },
+        { "AcDb3PointAngularDimension", "AcDbDimension" }, { "AcDbRadialDimension", "AcDbDimension" },
+        { "AcDbRotatedDimension", "AcDbAlignedDimension" },
+        { "AcDbLine", "AcDbCurve" }, { "AcDbRay", "AcDbCurve" }, { "AcDbXline", "AcDbCurve" },
+        { "AcDbEllipse", "AcDbCurve" }, { "AcDbSpline", "AcDbCurve" }, { "AcDbHelix", "AcDbSpline" },
+        { "AcDbLeader", "AcDbCurve" }, { "AcDb2dPolyline", "AcDbCurve" }, { "AcDb3dPolyline", "AcDbCurve" },
+        { "AcDbPolyline", "AcDbCurve" }, { "AcDbPoint", "AcDbEntity" }, { "AcDbRegion", "AcDbEntity" },
+        { "AcDbPolygonMesh", "AcDbEntity" }, { "AcDbVertex", "AcDbEntity" }, { "AcDb2dVertex", "AcDbVertex" },
+        { "AcDb3dPolylineVertex", "AcDbVertex" }, { "AcDbPolygonMeshVertex", "AcDbVertex" },
+        { "AcDbTrace", "AcDbEntity" }, { "AcDbShape", "AcDbEntity" }, { "AcDbSolid", "AcDbEntity" },
+        { "AcDb3dSolid", "AcDbEntity" }, { "AcDbFcf", "AcDbEntity" }, { "AcDbMLeader", "AcDbEntity" },
+        { "AcDbMText", "AcDbEntity" }, { "AcDbMline", "AcDbEntity" }, { "OdDbLight", "AcDbEntity" },
+        { "AcDbSurface", "AcDbEntity" }, { "AcDbPlaneSurface", "AcDbSurface" },
+        { "AcDbExtrudedSurface", "AcDbSurface" }, { "AcDbRevolvedSurface", "AcDbSurface" },
+        { "AcDbLoftedSurface", "AcDbSurface" }, { "AcDbField", "AcDbObject" }, { "AcDbMaterial", "AcDbObject" },
+        { "AcDbMLeaderStyle", "AcDbObject" }, { "AcDbMlineStyle", "AcDbObject" }, { "AcDbSun", "AcDbObject" },
+        { "AcDbPlaceHolder", "AcDbObject" }, { "AcDbLayout", "AcDbObject" },
+        { "AcDbHostApplicationServices", "RxObject" }, { "OdDbDxfFiler", "RxObject" },
+        { "OdDbLayoutManager", "RxObject" }, { "AcDbMatchProperties", "RxObject" },
+        { "OdGiViewportDraw", "OdGiCommonDraw" }, { "OdGiCommonDraw", "RxObject" },
+    };
+
+    private static readonly Dictionary<string, IntPtr> s_classes = new Dictionary<string, IntPtr>();
+    private static readonly HashSet<IntPtr> s_objects = new HashSet<IntPtr>();
+    private static readonly Dictionary<IntPtr, Dictionary<string, object>> s_values = new Dictionary<IntPtr, Dictionary<string, object>>();
+
+    /// <summary>The kernel's description of a native class, made on first use; a class that the
+    /// kernel does not know takes the parent given, or RxObject.</summary>
+    public static OdRxClass* Class(string name, string parentName = null)
+    {
+        if (name == null)
+            return null;
+        if (!s_classes.TryGetValue(name, out IntPtr cls))
+        {
+            string parent = name == "RxObject" ? null : parentName ?? "RxObject";
+            for (int i = 0; i < s_hierarchy.GetLength(0); i++)
+                if (s_hierarchy[i, 0] == name)
+                    parent = s_hierarchy[i, 1];
+            cls = Marshal.AllocHGlobal(sizeof(OdRxClass));
+            var c = (OdRxClass*)cls;
+            c->m_name = Marshal.StringToHGlobalAnsi(name);
+            c->m_parent = Class(parent);
+            s_classes[name] = cls;
+        }
+        return (OdRxClass*)cls;
+    }
+
+    /// <summary>Makes a zeroed native object of the named class, size bytes long.</summary>
+    public static IntPtr Make(string className, string parentName = null, int size = 512)
+    {
+        IntPtr block = Marshal.AllocHGlobal(HeaderSize + size);
+        byte* p = (byte*)block;
+        for (int i = 0; i < HeaderSize + size; i++)
+            p[i] = 0;
+        *(OdRxClass**)p = Class(className, parentName);
+        IntPtr obj = new IntPtr(p + HeaderSize);
+        s_objects.Add(obj);
+        return obj;
+    }
+
+    public static bool IsAlive(IntPtr obj) => s_objects.Contains(obj);
+
+    public static OdRxClass* ClassOf(void* obj)
+    {
+        return s_objects.Contains(new IntPtr(obj)) ? *(OdRxClass**)((byte*)obj - HeaderSize) : null;
+    }
+
+    /// <summary>Frees an object made by Make; a plain block is freed as such.</summary>
+    public static void Free(void* obj)
+    {
+        s_values.Remove(new IntPtr(obj));
+        if (s_objects.Remove(new IntPtr(obj)))
+            Marshal.FreeHGlobal(new IntPtr((byte*)obj - HeaderSize));
+        else
+            Marshal.FreeHGlobal(new IntPtr(obj));
+    }
+
+    /// <summary>What a setter of the object stored under key, or dflt.</summary>
+    public static T Get<T>(void* obj, string key, T dflt = default)
+    {
+        return s_values.TryGetValue(new IntPtr(obj), out var values) && values.TryGetValue(key, out object v) ? (T)v : dflt;
+    }
+
+    public static void Set(void* obj, string key, object value)
+    {
+        if (!s_values.TryGetValue(new IntPtr(obj), out var values))
+            s_values[new IntPtr(obj)] = values = new Dictionary<string, object>();
+        values[key] = value;
+    }
+}
