@@ -1,9 +1,9 @@
-[assembly: Xunit.CollectionBehavior(DisableTestParallelization = true)]
-
 using System;
 using DWGdirect.DatabaseServices;
 using DWGdirect.Runtime;
 using Xunit;
+
+[assembly: CollectionBehavior(DisableTestParallelization = true)]
 
 public class WrappingTests
 {
