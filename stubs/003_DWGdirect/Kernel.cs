@@ -82,7 +82,7 @@ public static unsafe class Kernel
             for (int i = 0; i < s_hierarchy.GetLength(0); i++)
                 if (s_hierarchy[i, 0] == name)
                     parent = s_hierarchy[i, 1];
-            cls = Marshal.AllocHGlobal(sizeof(OdRxClass));
+            cls = new IntPtr(Alloc(sizeof(OdRxClass)));
             var c = (OdRxClass*)cls;
             c->m_name = Marshal.StringToHGlobalAnsi(name);
             c->m_parent = Class(parent);
@@ -91,13 +91,40 @@ public static unsafe class Kernel
         return (OdRxClass*)cls;
     }
 
+    [DllImport("libc")]
+    private static extern IntPtr mmap(IntPtr addr, UIntPtr length, int prot, int flags, int fd, IntPtr offset);
+
+    private const long ArenaSize = 1L << 28;
+    private static byte* s_arena;
+    private static long s_used;
+    private static readonly HashSet<IntPtr> s_blocks = new HashSet<IntPtr>();
+
+    /// <summary>
+    /// Native memory comes from one arena in the low 2 GB (mapped at a low address hint), as the code keeps native
+    /// pointers in 32-bit slots. A block is zeroed and 16-byte aligned; freed blocks are not reused.
+    /// </summary>
+    public static void* Alloc(long size)
+    {
+        for (long hint = 1L << 28; s_arena == null; hint += 1L << 28)
+        {
+            if (hint + ArenaSize > int.MaxValue)
+                throw new OutOfMemoryException("no native memory below 2 GB");
+            var arena = (byte*)mmap(new IntPtr(hint), new UIntPtr((ulong)ArenaSize), 3, 0x2 | 0x20 | 0x4000, -1, IntPtr.Zero);
+            if ((long)arena > 0 && (long)arena + ArenaSize <= int.MaxValue)
+                s_arena = arena;
+        }
+        long at = (s_used + 15) & ~15L;
+        if (at + size > ArenaSize)
+            throw new OutOfMemoryException("native arena full");
+        s_used = at + Math.Max(size, 1);
+        s_blocks.Add(new IntPtr(s_arena + at));
+        return s_arena + at;
+    }
+
     /// <summary>Makes a zeroed native object of the named class, size bytes long.</summary>
     public static IntPtr Make(string className, string parentName = null, int size = 512)
     {
-        IntPtr block = Marshal.AllocHGlobal(HeaderSize + size);
-        byte* p = (byte*)block;
-        for (int i = 0; i < HeaderSize + size; i++)
-            p[i] = 0;
+        byte* p = (byte*)Alloc(HeaderSize + size);
         *(OdRxClass**)p = Class(className, parentName);
         IntPtr obj = new IntPtr(p + HeaderSize);
         s_objects.Add(obj);
@@ -111,14 +138,14 @@ public static unsafe class Kernel
         return s_objects.Contains(new IntPtr(obj)) ? *(OdRxClass**)((byte*)obj - HeaderSize) : null;
     }
 
-    /// <summary>Frees an object made by Make; a plain block is freed as such.</summary>
+    /// <summary>Frees an object made by Make or a block made by Alloc.</summary>
     public static void Free(void* obj)
     {
         s_values.Remove(new IntPtr(obj));
         if (s_objects.Remove(new IntPtr(obj)))
-            Marshal.FreeHGlobal(new IntPtr((byte*)obj - HeaderSize));
+            s_blocks.Remove(new IntPtr((byte*)obj - HeaderSize));
         else
-            Marshal.FreeHGlobal(new IntPtr(obj));
+            s_blocks.Remove(new IntPtr(obj));
     }
 
     /// <summary>What a setter of the object stored under key, or dflt.</summary>

@@ -127,13 +127,32 @@ public partial struct OdGeCurve2d { }
 public partial struct OdGeLine2d { }
 public partial struct OdGeLineSeg2d { }
 public partial struct OdGeLinearEnt2d { }
-public partial struct OdGeMatrix3d { }
-public partial struct OdGePoint2d { }
-public partial struct OdGePoint3d { }
+public unsafe partial struct OdGeMatrix3d
+{
+    /// <summary>The 4x4 entries, row by row.</summary>
+    public fixed double entry[16];
+}
+public partial struct OdGePoint2d
+{
+    public double x, y;
+}
+public partial struct OdGePoint3d
+{
+    public double x, y, z;
+}
 public partial struct OdGePointEnt2d { }
-public partial struct OdGeTol { }
-public partial struct OdGeVector2d { }
-public partial struct OdGeVector3d { }
+public partial struct OdGeTol
+{
+    public double equalPoint, equalVector;
+}
+public partial struct OdGeVector2d
+{
+    public double x, y;
+}
+public partial struct OdGeVector3d
+{
+    public double x, y, z;
+}
 public partial struct OdGiClipBoundary { }
 public partial struct OdGiCommonDraw { }
 public partial struct OdGiContext { }

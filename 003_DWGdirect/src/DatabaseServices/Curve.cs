@@ -4,7 +4,7 @@ using DWGdirect.Runtime;
 namespace DWGdirect.DatabaseServices
 {
     [Wrapper("AcDbCurve")]
-    public class Curve : Entity
+    public partial class Curve : Entity
     {
         protected internal Curve(IntPtr unmanagedObjPtr, bool autoDelete)
             : base(unmanagedObjPtr, autoDelete)

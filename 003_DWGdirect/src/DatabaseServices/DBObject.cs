@@ -4,7 +4,7 @@ using DWGdirect.Runtime;
 namespace DWGdirect.DatabaseServices
 {
     [Wrapper("AcDbObject")]
-    public class DBObject : RXObject
+    public partial class DBObject : RXObject
     {
         protected internal DBObject(IntPtr unmanagedObjPtr, bool autoDelete)
             : base(unmanagedObjPtr, autoDelete)

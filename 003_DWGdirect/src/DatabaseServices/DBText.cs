@@ -4,7 +4,7 @@ using DWGdirect.Runtime;
 namespace DWGdirect.DatabaseServices
 {
     [Wrapper("AcDbText")]
-    public class DBText : Entity
+    public partial class DBText : Entity
     {
         protected internal DBText(IntPtr unmanagedObjPtr, bool autoDelete)
             : base(unmanagedObjPtr, autoDelete)

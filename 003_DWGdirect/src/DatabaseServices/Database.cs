@@ -4,7 +4,7 @@ using DWGdirect.Runtime;
 namespace DWGdirect.DatabaseServices
 {
     [Wrapper("AcDbDatabase")]
-    public class Database : RXObject
+    public partial class Database : RXObject
     {
         protected internal Database(IntPtr unmanagedObjPtr, bool autoDelete)
             : base(unmanagedObjPtr, autoDelete)

@@ -7,7 +7,7 @@ namespace DWGdirect.DatabaseServices
     /// Abstract: RXObject.Create builds ImpDimension for a dimension of no more derived class.
     /// </summary>
     [Wrapper("AcDbDimension")]
-    public abstract class Dimension : Entity
+    public abstract partial class Dimension : Entity
     {
         protected internal Dimension(IntPtr unmanagedObjPtr, bool autoDelete)
             : base(unmanagedObjPtr, autoDelete)

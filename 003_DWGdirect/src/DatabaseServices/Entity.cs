@@ -4,7 +4,7 @@ using DWGdirect.Runtime;
 namespace DWGdirect.DatabaseServices
 {
     [Wrapper("AcDbEntity")]
-    public class Entity : DBObject
+    public partial class Entity : DBObject
     {
         protected internal Entity(IntPtr unmanagedObjPtr, bool autoDelete)
             : base(unmanagedObjPtr, autoDelete)

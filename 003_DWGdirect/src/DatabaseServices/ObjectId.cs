@@ -5,7 +5,7 @@ namespace DWGdirect.DatabaseServices
     /// <summary>
     /// The managed form of a native object id: the kernel's stub pointer that the id holds.
     /// </summary>
-    public struct ObjectId : IEquatable<ObjectId>
+    public partial struct ObjectId : IEquatable<ObjectId>
     {
         internal IntPtr m_id;
 
