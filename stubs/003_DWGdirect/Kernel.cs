@@ -33,7 +33,7 @@ public unsafe struct OdRxObject
     }
 }
 
-public static unsafe class Kernel
+public static unsafe partial class Kernel
 {
     private const int HeaderSize = 16;
 
