@@ -160,4 +160,53 @@ public static unsafe partial class Kernel
             s_values[new IntPtr(obj)] = values = new Dictionary<string, object>();
         values[key] = value;
     }
+
+    /// <summary>
+    /// Native arrays: the array is one 4-byte slot holding the address of its element data, and a
+    /// 16-byte header just before the data holds the reference count, the grow step, the physical
+    /// length and the logical length. NewArray makes the slot and an empty buffer.
+    /// </summary>
+    public static int* NewArray(int elementSize, int capacity = 4)
+    {
+        int* slot = (int*)Alloc(4);
+        *slot = (int)(long)NewArrayBuffer(elementSize, capacity);
+        return slot;
+    }
+
+    private static byte* NewArrayBuffer(int elementSize, int capacity)
+    {
+        int* header = (int*)Alloc(16 + (long)elementSize * capacity);
+        header[0] = 1;
+        header[1] = 8;
+        header[2] = capacity;
+        return (byte*)(header + 4);
+    }
+
+    public static int* ArrayHeader(void* array) => (int*)(*(int*)array - 16);
+
+    public static int ArrayLength(void* array) => ArrayHeader(array)[3];
+
+    public static byte* ArrayData(void* array) => (byte*)*(int*)array;
+
+    /// <summary>Sets the logical length, growing the buffer as needed; new elements are zeroed.</summary>
+    public static void ArrayResize(void* array, int elementSize, int length)
+    {
+        int* header = ArrayHeader(array);
+        if (length > header[2])
+        {
+            byte* data = NewArrayBuffer(elementSize, Math.Max(length, header[2] * 2));
+            Buffer.MemoryCopy(ArrayData(array), data, (long)elementSize * length, (long)elementSize * header[3]);
+            *(int*)array = (int)(long)data;
+            header = ArrayHeader(array);
+        }
+        header[3] = length;
+    }
+
+    /// <summary>Appends one element of elementSize bytes.</summary>
+    public static void ArrayAppend(void* array, void* element, int elementSize)
+    {
+        int length = ArrayLength(array);
+        ArrayResize(array, elementSize, length + 1);
+        Buffer.MemoryCopy(element, ArrayData(array) + (long)elementSize * length, elementSize, elementSize);
+    }
 }
