@@ -39,6 +39,16 @@ namespace DWGdirect.DatabaseServices
             return m_id.GetHashCode();
         }
 
+        public string ToString(IFormatProvider provider)
+        {
+            return "(" + m_id.ToString() + ")";
+        }
+
+        public override string ToString()
+        {
+            return ToString(null);
+        }
+
         public static bool operator ==(ObjectId a, ObjectId b)
         {
             return a.m_id == b.m_id;
