@@ -27,7 +27,7 @@ namespace DWGdirect.DatabaseServices
       // Any native result other than eOk is turned into a Runtime.Exception that carries the same
       // status value.
       Int32 wrappedResult = Interop.oblo_checkPathCurve(GetImpObj(), pathCurve.GetImpObj(), displayErrorMessages);
-      if (M.OdResult.eOk != (M.OdResult)wrappedResult)
+      if (OdResult.eOk != (OdResult)wrappedResult)
       {
         throw new Runtime.Exception((ErrorStatus)wrappedResult);
       }

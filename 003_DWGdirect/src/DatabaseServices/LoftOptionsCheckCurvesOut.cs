@@ -28,6 +28,33 @@ namespace DWGdirect.DatabaseServices
   #endregion
 
   #region Constructors
+  internal LoftOptionsCheckCurvesOut(LoftOptions options, Entity[] crossSectionCurves, bool displayErrorMessages)
+   : this(options, crossSectionCurves, new Entity[0], null, displayErrorMessages)
+  {
+  }
+
+  /// <summary>
+  /// The kernel checks the curves; a null path curve means none. Any result other than eOk throws
+  /// DWGdirect.Runtime.Exception with that result as its ErrorStatus.
+  /// </summary>
+  internal unsafe LoftOptionsCheckCurvesOut(LoftOptions options, Entity[] crossSectionCurves, Entity[] guideCurves, Entity pathCurve, bool displayErrorMessages)
+  {
+   OdDbEntity*[] crossSections = Native(crossSectionCurves);
+   OdDbEntity*[] guides = Native(guideCurves);
+   fixed (OdDbEntity** pCrossSections = crossSections, pGuides = guides)
+   {
+    Runtime.Interop.Check(Interop.oblo_checkLoftCurves(options.GetImpObj(), pCrossSections, crossSections.Length, pGuides, guides.Length,
+     pathCurve == null ? null : pathCurve.GetImpObj(), out m_allOpen, out m_allClosed, out m_allPlanar, displayErrorMessages));
+   }
+  }
+
+  private static unsafe OdDbEntity*[] Native(Entity[] curves)
+  {
+   OdDbEntity*[] res = new OdDbEntity*[curves.Length];
+   for (int i = 0; i < curves.Length; i++)
+    res[i] = curves[i].GetImpObj();
+   return res;
+  }
   #endregion
 
   #region Overrides

@@ -1,0 +1,16 @@
+using System;
+
+namespace DWGdirect.DatabaseServices
+{
+  public partial class LoftOptions
+  {
+    /// <summary>
+    /// New default options, built in storage from Interop.@new as Clone builds its copy, and owned
+    /// by this wrapper.
+    /// </summary>
+    unsafe public LoftOptions()
+      : this(new IntPtr(Interop.oblo_constructor((OdDbLoftOptions*)Interop.@new(8u))), true)
+    {
+    }
+  }
+}
