@@ -45,7 +45,9 @@ namespace DWGdirect
         [System.ComponentModel.Category("Geometry")]
         get
         {
-          return 0.0;
+          Geometry.Vector3d delta = Delta;
+          double angle = Math.Atan2(delta.Y, delta.X);
+          return angle < 0.0 ? angle + 2.0 * Math.PI : angle;
         }
       }
 
