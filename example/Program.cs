@@ -13,5 +13,17 @@ internal static class Program
             Console.WriteLine("native AcDbRotatedDimension wrapped as " + wrapper.GetType().FullName);
         }
         Console.WriteLine("native object freed: " + !Kernel.IsAlive(native));
+
+        IntPtr nativeLine = Kernel.Make("AcDbLine");
+        OdGePoint3d start = new OdGePoint3d { x = 1, y = 1 }, end = new OdGePoint3d { x = 4, y = 5 };
+        unsafe
+        {
+            ((OdDbLine*)nativeLine)->setStartPoint(&start);
+            ((OdDbLine*)nativeLine)->setEndPoint(&end);
+        }
+        using (var line = (DWGdirect.DatabaseServices.Line)RXObject.Create(nativeLine, true))
+        {
+            Console.WriteLine("line length " + line.Length + ", delta " + line.Delta + ", angle " + line.Angle);
+        }
     }
 }
