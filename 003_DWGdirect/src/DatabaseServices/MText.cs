@@ -44,7 +44,7 @@ namespace DWGdirect.DatabaseServices
             
         }
 
-        [UnitType( DWGdirect.UnitType.Distance )]
+        [UnitType( UnitType.Distance )]
         public double Ascent
         {
             // The Category attribute sits on the getter, not on the property, so it is attached to
@@ -52,19 +52,17 @@ namespace DWGdirect.DatabaseServices
             [Category( "Text" )]
             get
             {
-                // Always returns zero; the native object is never queried.
-                return 0;
+                return GetImpObj()->ascent();
             }
         }
 
-        [UnitType( DWGdirect.UnitType.Distance )]
+        [UnitType( UnitType.Distance )]
         public double Descent
         {
             [Category( "Text" )]
             get
             {
-                // Always returns zero, the same as Ascent.
-                return 0;
+                return GetImpObj()->descent();
             }
         
         }
