@@ -44,7 +44,7 @@ namespace DWGdirect.DatabaseServices
     /// may disagree with the data that was filled.
     /// </summary>
     [CLSCompliant(false)]
-    internal unsafe HatchLoop(int loopType, AcGePoint2dArray* verts, DoubleArray* bulges)
+    internal unsafe HatchLoop(int loopType, AcGePoint2dArray* verts, OdGeDoubleArray* bulges)
     {
       this.m_polyline = new BulgeVertexCollection(verts, bulges);
       this.m_loopType = (HatchLoopTypes)loopType;

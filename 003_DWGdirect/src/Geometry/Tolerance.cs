@@ -19,5 +19,10 @@ namespace DWGdirect.Geometry
         /// The tolerance that comparisons use when none is given.
         /// </summary>
         public static Tolerance Global { get; set; } = new Tolerance(1e-12, 1e-10);
+
+        internal OdGeTol ToNative()
+        {
+            return new OdGeTol { equalPoint = m_equalPoint, equalVector = m_equalVector };
+        }
     }
 }

@@ -1,0 +1,11 @@
+using System.Collections.ObjectModel;
+
+namespace DWGdirect.Colors
+{
+    /// <summary>
+    /// A list of entity colours.
+    /// </summary>
+    public sealed class EntityColorCollection : Collection<EntityColor>
+    {
+    }
+}
