@@ -71,7 +71,7 @@ unsafe partial class Module1
   {
     IntPtr num = new IntPtr(*(int*) ((byte*) self + 4));
     GCHandle gcHandle = GCHandle.FromIntPtr(num);
-    ((DWGdirect.DatabaseServices.LayoutManager) gcHandle.Target).m_pLayoutToBeRemoved((object) null, e);
+    ((DWGdirect.DatabaseServices.LayoutManager) gcHandle.Target).m_pLayoutRemoved((object) null, e);
   }
   internal static unsafe void qfo(DWGdirect.DatabaseServices.LayoutManagerReactorImpl* self, DWGdirect.DatabaseServices.LayoutRenamedEventArgs e)
   {

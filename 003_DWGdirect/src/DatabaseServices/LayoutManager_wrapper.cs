@@ -90,6 +90,7 @@ namespace DWGdirect.DatabaseServices
    String copyName,
    String newName)
   {
+   unsafe { GetImpObj()->copyLayout(GetImpDb(), copyName, newName); }
   }
 
 
