@@ -1,0 +1,60 @@
+using System;
+using System.Collections.Generic;
+using DWGdirect.DatabaseServices;
+using DWGdirect.Runtime;
+using Xunit;
+
+public unsafe class ObjectEventTests
+{
+    private readonly IntPtr m_line = Kernel.Make("AcDbLine");
+    private readonly List<(string, IntPtr)> m_calls = new List<(string, IntPtr)>();
+
+    private OdDbObject* Host => (OdDbObject*)m_line;
+
+    [Fact]
+    public void ErasedTellsTheLineAndTheErasingFlag()
+    {
+        var line = (DBObject)RXObject.Create(m_line, true);
+        var seen = new List<(IntPtr, IntPtr, bool)>();
+        line.Erased += (sender, e) => seen.Add((((DBObject)sender).UnmanagedObject, e.DBObject.UnmanagedObject, e.Erased));
+
+        Host->erase(true);
+        Host->erase(false);
+
+        Assert.Equal(new[] { (m_line, m_line, true), (m_line, m_line, false) }, seen);
+    }
+
+    [Fact]
+    public void ModifiedCopiedAndObjectClosedReachTheirHandlers()
+    {
+        var line = (DBObject)RXObject.Create(m_line, true);
+        line.Modified += (sender, e) => m_calls.Add(("modified", ((DBObject)sender).UnmanagedObject));
+        line.Copied += (sender, e) => m_calls.Add(("copied", e.DBObject.UnmanagedObject));
+        line.ObjectClosed += (sender, e) => m_calls.Add(("closed " + (sender == null), e.Id.m_id));
+
+        Host->upgradeOpen();
+        Host->close();
+        Host->clone();
+
+        Assert.Equal(new[] { ("modified", m_line), ("closed True", m_line), ("copied", m_line) }, m_calls);
+    }
+
+    [Fact]
+    public void ARemovedHandlerGetsNothingAndTheLastRemovalDetachesTheReactor()
+    {
+        var line = (DBObject)RXObject.Create(m_line, true);
+        ObjectErasedEventHandler erased = (sender, e) => m_calls.Add(("erased", m_line));
+        EventHandler modified = (sender, e) => m_calls.Add(("modified", m_line));
+        line.Erased += erased;
+        line.Modified += modified;
+        Assert.Single(Host->reactors());
+
+        line.Erased -= erased;
+        Host->erase(true);
+        Assert.Empty(m_calls);
+        Assert.Single(Host->reactors());
+
+        line.Modified -= modified;
+        Assert.Empty(Host->reactors());
+    }
+}
