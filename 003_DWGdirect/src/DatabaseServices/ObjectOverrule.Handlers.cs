@@ -1,0 +1,52 @@
+using System;
+using DWGdirect.Runtime;
+
+namespace DWGdirect.DatabaseServices
+{
+ public abstract partial class ObjectOverrule
+ {
+  /// <summary>
+  /// Makes the native overrule and puts this overrule in its handle slot, where the kernel's
+  /// forwarders find it.
+  /// </summary>
+  protected unsafe ObjectOverrule() : this(new IntPtr(MgObjectOverrule.Create()), true)
+  {
+   Module1.qmt((dkq*)((byte*)GetImpObj() + 20), this);
+  }
+
+  /// <summary>
+  /// By default the kernel's own open runs; a result other than eOk is thrown as its ErrorStatus.
+  /// </summary>
+  public virtual unsafe void Open(DBObject dbObject, OpenMode mode)
+  {
+   Check(Module1.qme((MgObjectOverrule*)GetImpObj(), dbObject.GetImpObj(), (OdDb.OpenMode)mode));
+  }
+
+  public virtual unsafe void Close(DBObject dbObject)
+  {
+   Check(Module1.qmf((MgObjectOverrule*)GetImpObj(), dbObject.GetImpObj()));
+  }
+
+  public virtual unsafe void Erase(DBObject dbObject, bool erasing)
+  {
+   Check(Module1.qmg((MgObjectOverrule*)GetImpObj(), dbObject.GetImpObj(), erasing));
+  }
+
+  internal static void Check(OdResult result)
+  {
+   if (result != OdResult.eOk)
+    throw new DWGdirect.Runtime.Exception((ErrorStatus)result);
+  }
+
+  /// <summary>
+  /// Frees the handle to this overrule, then the native overrule.
+  /// </summary>
+  protected override unsafe void DeleteUnmanagedObject()
+  {
+   var p = (MgObjectOverrule*)GetImpObj();
+   Module1.qoo((dkq*)&p->m_handle);
+   Module1.qob(p);
+   Module1.qnq(p);
+  }
+ }
+}
