@@ -80,7 +80,4 @@ unsafe partial class Module1
 
     /// <summary>An MText fragment holds no native memory of its own: nothing to release.</summary>
     internal static void qli(OdDbMTextFragment* self) { }
-
-    /// <summary>Placement delete: the memory belongs to the caller, so nothing is freed.</summary>
-    internal static void delete(void* p, void* place) { }
 }
