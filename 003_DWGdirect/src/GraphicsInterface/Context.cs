@@ -82,7 +82,7 @@ namespace DWGdirect.GraphicsInterface
     }
   }
 
-  internal class ImpContext : Context
+  internal abstract class ImpContext : Context
   {
     public ImpContext(IntPtr unmanagedPointer, [MarshalAs( UnmanagedType.U1 )] bool autoDelete)
       : base(unmanagedPointer, autoDelete)

@@ -55,7 +55,7 @@ namespace DWGdirect.GraphicsInterface
         {
             OdArray_OdGiEdgeStyle_LineType* typePtr = this.GetImpObj();
             OdGiEdgeStyle.LineType* item = typePtr->GetData();
-            OdArray_OdGiEdgeStyle_LineType.resize(typePtr, typePtr->physicalLength(), item);
+            OdArray_OdGiEdgeStyle_LineType.resize(typePtr, 0, item);
         }
 
         /// <summary>

@@ -96,9 +96,10 @@ namespace DWGdirect.GraphicsInterface
   }
 
   /// <summary>
-  /// Concrete subclass that adds only the pointer-taking constructor.
+  /// Subclass that adds only the pointer-taking constructor; abstract, as it overrides none of
+  /// Viewport's abstract members.
   /// </summary>
-  internal class ImpViewport : Viewport
+  internal abstract class ImpViewport : Viewport
   {
     public ImpViewport(IntPtr unmanagedPointer, [MarshalAs( UnmanagedType.U1 )] bool autoDelete)
       : base(unmanagedPointer, autoDelete)

@@ -65,7 +65,7 @@ namespace DWGdirect.GraphicsInterface
     }
   }
 
-  internal sealed class ImpViewportDraw : ViewportDraw
+  internal abstract class ImpViewportDraw : ViewportDraw
   {
     public ImpViewportDraw(IntPtr unmanagedPointer, [MarshalAs( UnmanagedType.U1 )] bool autoDelete)
       : base(unmanagedPointer, autoDelete)

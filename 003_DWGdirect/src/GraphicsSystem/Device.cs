@@ -4,6 +4,7 @@ using System.Drawing;
 using System.Runtime.InteropServices;
 
 using DWGdirect.DatabaseServices;
+using DWGdirect.Geometry;
 using DWGdirect.Runtime;
 
 namespace DWGdirect.GraphicsSystem
@@ -158,10 +159,10 @@ namespace DWGdirect.GraphicsSystem
   }
 
   /// <summary>
-  /// Public and not abstract, but its constructor is protected internal, so outside this assembly
-  /// it can only be created through a subclass.
+  /// Public, but abstract (it overrides none of Device's abstract members) and its constructor is
+  /// protected internal, so it can only be created through a subclass.
   /// </summary>
-  public class ImpDevice : Device
+  public abstract class ImpDevice : Device
   {
     protected internal ImpDevice( IntPtr unmanagedPointer,
                                   [MarshalAs( UnmanagedType.U1 )] bool autoDelete )
