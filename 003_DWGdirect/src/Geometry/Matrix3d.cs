@@ -6,6 +6,10 @@ namespace DWGdirect.Geometry
     public unsafe struct Matrix3d
     {
         internal fixed double m_entry[16];
+        // Mono's arm64 JIT takes a struct whose only field is a fixed double buffer for a one-double
+        // floating-point aggregate and returns just the first entry from a method; a field of another
+        // type keeps a returned matrix whole.
+        private int m_notFloatingPointAggregate;
 
         internal Matrix3d(OdGeMatrix3d* matrix)
         {
