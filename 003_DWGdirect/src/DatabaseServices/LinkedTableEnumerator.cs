@@ -10,7 +10,7 @@ using DWGdirect.Ui;
 namespace DWGdirect.DatabaseServices
 {
   /// <summary>
-  /// Walks a linked table by row, by column, or diagonally cell by cell, depending on the option
+  /// Walks a linked table by row, by column, or cell by cell row by row, depending on the option
   /// flags.
   /// </summary>
   public sealed class LinkedTableEnumerator : TableEnumerator
@@ -19,6 +19,26 @@ namespace DWGdirect.DatabaseServices
     private LinkedTableData cTable;
     private int iRow;
     private int iCol;
+
+    /// <summary>
+    /// Binds the table and the options; the enumeration starts before the first row and column.
+    /// </summary>
+    public LinkedTableEnumerator(LinkedTableData table, TableEnumeratorOption options)
+    {
+      this.cTable = table;
+      this.eOptions = options;
+      this.Reset();
+    }
+
+    protected override int CurrentRow
+    {
+      get { return this.iRow; }
+    }
+
+    protected override int CurrentColumn
+    {
+      get { return this.iCol; }
+    }
 
     [return: MarshalAs(UnmanagedType.U1)]
     public sealed override bool MoveNext()
@@ -35,18 +55,22 @@ namespace DWGdirect.DatabaseServices
         this.iCol = this.iCol + 1;
         return this.iCol < this.cTable.NumberOfColumns;
       }
-      // Diagonal mode moves row and column together, e.g. (-1,-1) then (0,0), (1,1); it stops at
-      // the smaller table dimension.
+      // Cell mode moves along the row and wraps to the first column of the next row, e.g. (-1,-1)
+      // then (0,0), (0,1), ... (1,0); it stops past the last row.
       while (true)
       {
-        this.iRow = this.iRow + 1;
         this.iCol = this.iCol + 1;
+        if (this.iRow < 0 || this.iCol >= this.cTable.NumberOfColumns)
+        {
+          this.iRow = this.iRow + 1;
+          this.iCol = 0;
+        }
         if (this.IsValidCell())
         {
           CellStates cellState = this.cTable.GetCellState(this.iRow, this.iCol);
           TableEnumeratorOption options2 = this.eOptions;
           // Cells with read-only content or format are skipped when asked, and the loop goes on to
-          // the next diagonal cell.
+          // the next cell.
           if ((options2 & TableEnumeratorOption.SkipReadOnlyContent) != 0)
           {
             if ((cellState & CellStates.ContentReadOnly) != 0)
