@@ -204,13 +204,6 @@ public unsafe class GraphicsInterfaceTests
         Assert.Equal(2, list.Count);
     }
 
-    private sealed class HostContext : ImpContext
-    {
-        public HostContext() : base(Kernel.Make("OdGiContext"), false) { }
-        public override Database Database => null;
-        public override bool IsPlotGeneration => true;
-    }
-
     private sealed class HostViewportDraw : ImpViewportDraw
     {
         public readonly List<int> Ids = new List<int>();
@@ -236,7 +229,13 @@ public unsafe class GraphicsInterfaceTests
         var draw = new HostViewportDraw();
         Assert.Throws<NotSupportedException>(() => draw.IsValidId(new IntPtr(42)));
         Assert.Equal(new[] { 42 }, draw.Ids);
-        var context = new HostContext();
+        IntPtr native = Kernel.Make("OdGiContext");
+        IntPtr db = Kernel.Make("AcDbDatabase");
+        Kernel.Set(native.ToPointer(), "database", db);
+        Kernel.Set(native.ToPointer(), "plotGeneration", true);
+        var context = Assert.IsType<ImpContext>(DWGdirect.Runtime.RXObject.Create(native, true));
+        Assert.Equal(db, context.Database.UnmanagedObject);
+        Assert.True(context.IsPlotGeneration);
         Assert.False(context.IsPostScriptOut);
         Assert.False(context.IsBoundaryClipping);
     }

@@ -82,11 +82,22 @@ namespace DWGdirect.GraphicsInterface
     }
   }
 
-  internal abstract class ImpContext : Context
+  internal class ImpContext : Context
   {
     public ImpContext(IntPtr unmanagedPointer, [MarshalAs( UnmanagedType.U1 )] bool autoDelete)
       : base(unmanagedPointer, autoDelete)
     {
+    }
+
+    public override unsafe Database Database
+    {
+      get { return (Database)RXObject.Create(new IntPtr(GetImpObj()->database()), false); }
+    }
+
+    public override unsafe bool IsPlotGeneration
+    {
+      [return: MarshalAs( UnmanagedType.U1 )]
+      get { return GetImpObj()->isPlotGeneration(); }
     }
 
     /// <summary>
