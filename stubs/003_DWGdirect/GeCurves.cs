@@ -19,7 +19,7 @@ public unsafe partial struct OdGeLine2d
 
     public static OdGeLine2d* create(OdGePoint2d* point, OdGeVector2d* dir)
     {
-        var line = (OdGeLine2d*)GeKernel.Make("OdGeLine2d", sizeof(OdGeLine2d));
+        var line = (OdGeLine2d*)Kernel.Make("OdGeLine2d", null, sizeof(OdGeLine2d));
         line->linear.origin = *point;
         line->linear.dir = *dir;
         return line;
@@ -32,7 +32,7 @@ public unsafe partial struct OdGeLineSeg2d
 
     public static OdGeLineSeg2d* create(OdGePoint2d* start, OdGePoint2d* end)
     {
-        var seg = (OdGeLineSeg2d*)GeKernel.Make("OdGeLineSeg2d", sizeof(OdGeLineSeg2d));
+        var seg = (OdGeLineSeg2d*)Kernel.Make("OdGeLineSeg2d", null, sizeof(OdGeLineSeg2d));
         seg->linear.origin = *start;
         seg->linear.dir = new OdGeVector2d { x = end->x - start->x, y = end->y - start->y };
         seg->linear.bounded = 1;
@@ -53,7 +53,7 @@ public unsafe partial struct OdGeCircArc2d
     /// <summary>An arc counter-clockwise from startAng to endAng, measured from the x axis.</summary>
     public static OdGeCircArc2d* create(OdGePoint2d* center, double radius, double startAng, double endAng)
     {
-        var arc = (OdGeCircArc2d*)GeKernel.Make("OdGeCircArc2d", sizeof(OdGeCircArc2d));
+        var arc = (OdGeCircArc2d*)Kernel.Make("OdGeCircArc2d", null, sizeof(OdGeCircArc2d));
         arc->center = *center;
         arc->radius = radius;
         arc->startAng = startAng;
@@ -98,7 +98,7 @@ public unsafe partial struct OdGeLine3d
 
     public static OdGeLine3d* create(OdGePoint3d* point, OdGeVector3d* dir)
     {
-        var line = (OdGeLine3d*)GeKernel.Make("OdGeLine3d", sizeof(OdGeLine3d));
+        var line = (OdGeLine3d*)Kernel.Make("OdGeLine3d", null, sizeof(OdGeLine3d));
         line->linear.origin = *point;
         line->linear.dir = *dir;
         return line;
@@ -114,7 +114,7 @@ public unsafe partial struct OdGeCircArc3d
     /// <summary>An arc counter-clockwise about normal from startAng to endAng, measured from refVec.</summary>
     public static OdGeCircArc3d* create(OdGePoint3d* center, OdGeVector3d* normal, OdGeVector3d* refVec, double radius, double startAng, double endAng)
     {
-        var arc = (OdGeCircArc3d*)GeKernel.Make("OdGeCircArc3d", sizeof(OdGeCircArc3d));
+        var arc = (OdGeCircArc3d*)Kernel.Make("OdGeCircArc3d", null, sizeof(OdGeCircArc3d));
         arc->center = *center;
         arc->normal = *normal;
         arc->refVec = *refVec;
@@ -200,33 +200,9 @@ public unsafe partial struct OdGeCircArc3d
     }
 }
 
-/// <summary>The kernel's geometry class tree, and the handing back of intersection points.</summary>
+/// <summary>The handing back of intersection points.</summary>
 public static unsafe class GeKernel
 {
-    private static readonly Dictionary<string, string> s_parents = new Dictionary<string, string>
-    {
-        { "OdGeEntity2d", "RxObject" }, { "OdGeCurve2d", "OdGeEntity2d" }, { "OdGeLinearEntity2d", "OdGeCurve2d" },
-        { "OdGeLine2d", "OdGeLinearEntity2d" }, { "OdGeLineSeg2d", "OdGeLinearEntity2d" }, { "OdGeCircArc2d", "OdGeCurve2d" },
-        { "OdGeCurve3d", "RxObject" }, { "OdGeLinearEnt3d", "OdGeCurve3d" }, { "OdGeLine3d", "OdGeLinearEnt3d" },
-        { "OdGeCircArc3d", "OdGeCurve3d" },
-    };
-
-    /// <summary>Makes a geometry object whose class has its ancestors in the class tree.</summary>
-    public static IntPtr Make(string className, int size)
-    {
-        Register(className);
-        return Kernel.Make(className, null, size);
-    }
-
-    private static void Register(string className)
-    {
-        if (s_parents.TryGetValue(className, out string parent))
-        {
-            Register(parent);
-            Kernel.Class(className, parent);
-        }
-    }
-
     internal static bool Out(List<GeVec> hits, int* numInt, OdGePoint2d* p1, OdGePoint2d* p2)
     {
         *numInt = hits.Count;

@@ -64,6 +64,10 @@ public static unsafe partial class Kernel
         { "AcDbHostApplicationServices", "RxObject" }, { "OdDbDxfFiler", "RxObject" },
         { "OdDbLayoutManager", "RxObject" }, { "AcDbMatchProperties", "RxObject" },
         { "OdGiViewportDraw", "OdGiCommonDraw" }, { "OdGiCommonDraw", "RxObject" },
+        { "OdGeEntity2d", "RxObject" }, { "OdGeCurve2d", "OdGeEntity2d" }, { "OdGeLinearEntity2d", "OdGeCurve2d" },
+        { "OdGeLine2d", "OdGeLinearEntity2d" }, { "OdGeLineSeg2d", "OdGeLinearEntity2d" }, { "OdGeCircArc2d", "OdGeCurve2d" },
+        { "OdGeCurve3d", "RxObject" }, { "OdGeLinearEnt3d", "OdGeCurve3d" }, { "OdGeLine3d", "OdGeLinearEnt3d" },
+        { "OdGeCircArc3d", "OdGeCurve3d" },
     };
 
     private static readonly Dictionary<string, IntPtr> s_classes = new Dictionary<string, IntPtr>();

@@ -169,7 +169,6 @@ public partial struct OdGiViewport { }
 public partial struct OdGiViewportDraw { }
 public partial struct OdGridProperty { }
 public partial struct OdGsDevice { }
-public partial struct OdMgObjectReactor { }
 public partial struct OdResBuf { }
 public partial struct OdTransaction { }
 public partial struct OdTransactionImpl { }
