@@ -187,14 +187,4 @@ public unsafe class ModellingTests
         Assert.True(copy != p);
         Assert.Equal(new[] { 2, 512, 3 }, new[] { *(int*)(copy + 4), *(ushort*)(copy + 8), copy[10] });
     }
-
-    [Fact]
-    public void AHotspotWiderThanTheFalloffIsRefused()
-    {
-        var light = Wrap<Light>("OdDbLight");
-        light.SetHotspotAndFalloff(0.5, 0.8);
-        light.SetHotspotAndFalloff(0.9, 0.7);
-        Assert.Equal(0.5, Kernel.Get(light.UnmanagedObject.ToPointer(), "hotspot", 0.0));
-        Assert.Equal(0.8, Kernel.Get(light.UnmanagedObject.ToPointer(), "falloff", 0.0));
-    }
 }

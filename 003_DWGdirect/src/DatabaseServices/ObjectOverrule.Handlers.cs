@@ -19,23 +19,17 @@ namespace DWGdirect.DatabaseServices
   /// </summary>
   public virtual unsafe void Open(DBObject dbObject, OpenMode mode)
   {
-   Check(Module1.qme((MgObjectOverrule*)GetImpObj(), dbObject.GetImpObj(), (OdDb.OpenMode)mode));
+   Runtime.Interop.Check((int)Module1.qme((MgObjectOverrule*)GetImpObj(), dbObject.GetImpObj(), (OdDb.OpenMode)mode));
   }
 
   public virtual unsafe void Close(DBObject dbObject)
   {
-   Check(Module1.qmf((MgObjectOverrule*)GetImpObj(), dbObject.GetImpObj()));
+   Runtime.Interop.Check((int)Module1.qmf((MgObjectOverrule*)GetImpObj(), dbObject.GetImpObj()));
   }
 
   public virtual unsafe void Erase(DBObject dbObject, bool erasing)
   {
-   Check(Module1.qmg((MgObjectOverrule*)GetImpObj(), dbObject.GetImpObj(), erasing));
-  }
-
-  internal static void Check(OdResult result)
-  {
-   if (result != OdResult.eOk)
-    throw new DWGdirect.Runtime.Exception((ErrorStatus)result);
+   Runtime.Interop.Check((int)Module1.qmg((MgObjectOverrule*)GetImpObj(), dbObject.GetImpObj(), erasing));
   }
 
   /// <summary>

@@ -21,14 +21,14 @@ namespace DWGdirect.DatabaseServices
   public virtual unsafe void GetObjectSnapPoints(Entity entity, ObjectSnapModes snapMode, IntPtr gsSelectionMark, Point3d pickPoint, Point3d lastPoint, Matrix3d viewTransform, Point3dCollection snapPoints, IntegerCollection geometryIds)
   {
    OdGePoint3d pick = pickPoint.ToNative(), last = lastPoint.ToNative();
-   ObjectOverrule.Check(Module1.qpd((MgOsnapOverrule*)GetImpObj(), entity.GetImpObj(), (OdDb.OsnapMode)snapMode, gsSelectionMark.ToInt32(),
+   Runtime.Interop.Check((int)Module1.qpd((MgOsnapOverrule*)GetImpObj(), entity.GetImpObj(), (OdDb.OsnapMode)snapMode, gsSelectionMark.ToInt32(),
     &pick, &last, (OdGeMatrix3d*)&viewTransform, (er*)snapPoints.UnmanagedObject.ToPointer()));
   }
 
   public virtual unsafe void GetObjectSnapPoints(Entity entity, ObjectSnapModes snapMode, IntPtr gsSelectionMark, Point3d pickPoint, Point3d lastPoint, Matrix3d viewTransform, Point3dCollection snapPoints, IntegerCollection geometryIds, Matrix3d insertionMat)
   {
    OdGePoint3d pick = pickPoint.ToNative(), last = lastPoint.ToNative();
-   ObjectOverrule.Check(Module1.qpd((MgOsnapOverrule*)GetImpObj(), entity.GetImpObj(), (OdDb.OsnapMode)snapMode, gsSelectionMark.ToInt32(),
+   Runtime.Interop.Check((int)Module1.qpd((MgOsnapOverrule*)GetImpObj(), entity.GetImpObj(), (OdDb.OsnapMode)snapMode, gsSelectionMark.ToInt32(),
     &pick, &last, (OdGeMatrix3d*)&viewTransform, (er*)snapPoints.UnmanagedObject.ToPointer(), (OdGeMatrix3d*)&insertionMat));
   }
 
