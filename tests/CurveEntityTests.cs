@@ -43,6 +43,10 @@ public unsafe class CurveEntityTests
             Assert.Equal(5.0, line.Length, 12);
             Assert.True(line.Delta.IsEqualTo(new Vector3d(3, 4, 0), Tolerance.Global));
             Assert.Equal(Math.Atan2(4, 3), line.Angle, 12);
+            Assert.Equal(0.0, line.StartParam);
+            Assert.Equal(5.0, line.EndParam, 12);
+            Kernel.Set(line.UnmanagedObject.ToPointer(), "endParam", 2.0);
+            Assert.Equal(2.0, line.EndParam);
         }
 
         using (var xline = (Xline)RXObject.Create(Kernel.Make("AcDbXline"), true))

@@ -25,7 +25,7 @@ public unsafe class LayoutEventTests
         Assert.Equal("Layout1", copied.LayoutName);
         Assert.Equal(new ObjectId(&layout1), copied.LayoutId);
         Assert.Equal("Layout2", copied.NewLayoutName);
-        Assert.Equal(new ObjectId(OdDbLayoutManager.layouts(m_db.GetImpObj())["Layout2"]), copied.NewLayoutId);
+        Assert.Equal(OdDbLayoutManager.layouts(m_db.GetImpObj())["Layout2"], copied.NewLayoutId.GetObject(OpenMode.ForRead, false, false).UnmanagedObject);
     }
 
     [Fact]

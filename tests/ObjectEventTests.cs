@@ -30,13 +30,18 @@ public unsafe class ObjectEventTests
         var line = (DBObject)RXObject.Create(m_line, true);
         line.Modified += (sender, e) => m_calls.Add(("modified", ((DBObject)sender).UnmanagedObject));
         line.Copied += (sender, e) => m_calls.Add(("copied", e.DBObject.UnmanagedObject));
-        line.ObjectClosed += (sender, e) => m_calls.Add(("closed " + (sender == null), e.Id.m_id));
+        ObjectId closed = default;
+        line.ObjectClosed += (sender, e) => { m_calls.Add(("closed " + (sender == null), m_line)); closed = e.Id; };
 
         Host->upgradeOpen();
         Host->close();
         Host->clone();
 
         Assert.Equal(new[] { ("modified", m_line), ("closed True", m_line), ("copied", m_line) }, m_calls);
+        Assert.Equal(m_line, Assert.IsType<Line>(closed.GetObject(OpenMode.ForRead, false, false)).UnmanagedObject);
+        Host->erase(true);
+        Assert.Equal(ErrorStatus.WasErased, Assert.Throws<DWGdirect.Runtime.Exception>(() => closed.GetObject(OpenMode.ForRead, false, false)).ErrorStatus);
+        Assert.Equal(m_line, closed.GetObject(OpenMode.ForRead, true, false).UnmanagedObject);
     }
 
     [Fact]

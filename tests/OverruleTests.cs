@@ -73,8 +73,9 @@ public unsafe class OverruleTests
         // Close and erase are not overridden: the kernel's own close and erase run.
         Assert.Equal(OdResult.eOk, Module1.qma(Native(overrule), (OdDbObject*)line));
         Assert.Equal(OdResult.eOk, Module1.qmb(Native(overrule), (OdDbObject*)line, true));
-        Assert.True(Kernel.Get((void*)line, "closed", false));
+        Assert.True(Kernel.Get((void*)line, "closeRan", false));
         Assert.True(Kernel.Get((void*)line, "erased", false));
+        Assert.False(new SweepOptions().CheckSweepCurve((Entity)RXObject.Create(line, false), false).Closed);
     }
 
     [Fact]

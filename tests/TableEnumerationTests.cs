@@ -109,4 +109,23 @@ public unsafe class TableEnumerationTests
         e.Dispose();
         Assert.False(Kernel.IsAlive(iterator));
     }
+
+    [Fact]
+    public void CollectionsEnumerateThroughTheirGivenEnumerators()
+    {
+        var colors = new DWGdirect.Colors.EntityColorCollection { new DWGdirect.Colors.EntityColor { m_value = 1 }, new DWGdirect.Colors.EntityColor { m_value = 2 } };
+        Assert.IsType<DWGdirect.Colors.EntityColorCollectionEnumerator>(colors.GetEnumerator());
+        var values = new List<uint>();
+        foreach (DWGdirect.Colors.EntityColor color in colors)
+            values.Add(color.m_value);
+        Assert.Equal(new uint[] { 1, 2 }, values);
+
+        IntPtr native = Kernel.Make("OdDbHyperlinkCollection");
+        var links = new List<IntPtr> { Kernel.Make("OdDbHyperlink"), Kernel.Make("OdDbHyperlink") };
+        Kernel.Set(native.ToPointer(), "items", links);
+        var seen = new List<IntPtr>();
+        foreach (HyperLink link in new HyperLinkCollection(native, false))
+            seen.Add(link.UnmanagedObject);
+        Assert.Equal(links, seen);
+    }
 }

@@ -1,4 +1,6 @@
+extern alias DatabaseServices001;
 using System;
+using System.Runtime.CompilerServices;
 using DWGdirect.DatabaseServices;
 using DWGdirect.Runtime;
 using Xunit;
@@ -44,5 +46,22 @@ public class WrappingTests
         wrapper.Dispose();
         Assert.True(Kernel.IsAlive(trace));
         Assert.Equal(IntPtr.Zero, wrapper.UnmanagedObject);
+    }
+
+    [Fact]
+    public void APartLoadedAfterTheFirstCreateWrapsItsClasses()
+    {
+        RXObject.Create(Kernel.Make("AcDbRay"), true).Dispose();
+        IntPtr import = Kernel.Make("OdDwfImport");
+        var wrapper = CreateInPart001(import);
+        wrapper.Dispose();
+        Assert.False(Kernel.IsAlive(import));
+    }
+
+    // Part 001 loads only when this method is compiled, after the map was first built.
+    [MethodImpl(MethodImplOptions.NoInlining)]
+    static RXObject CreateInPart001(IntPtr import)
+    {
+        return Assert.IsType<DatabaseServices001::DWGdirect.Export_Import.DWFImport>(RXObject.Create(import, true));
     }
 }

@@ -24,10 +24,17 @@ public unsafe partial struct OdDbCurve
             return Kernel.Get<double>(self, "startParam");
     }
 
+    /// <summary>What the host stored, else for a line its length: a line's parameter runs from 0
+    /// at its start point.</summary>
     public double getEndParam()
     {
         fixed (OdDbCurve* self = &this)
-            return Kernel.Get<double>(self, "endParam");
+        {
+            OdGePoint3d s = getStartPoint(), e = getEndPoint();
+            double length = Kernel.ClassOf(self)->name() == "AcDbLine"
+                ? Math.Sqrt((e.x - s.x) * (e.x - s.x) + (e.y - s.y) * (e.y - s.y) + (e.z - s.z) * (e.z - s.z)) : 0.0;
+            return Kernel.Get(self, "endParam", length);
+        }
     }
 }
 

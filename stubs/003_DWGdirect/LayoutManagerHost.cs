@@ -1,6 +1,6 @@
 // Stand-in for the native CAD kernel's layout manager: it keeps the layouts of each database by
 // name, and tells the reactors attached to it when it creates, copies or removes a layout. A
-// layout's id holds the layout object itself as its stub.
+// layout's id names the layout object's stub record.
 using System;
 using System.Collections.Generic;
 using DWGdirect.DatabaseServices;
@@ -37,7 +37,7 @@ public unsafe partial struct OdDbLayoutManager
         IntPtr layout = Kernel.Make("AcDbLayout");
         Kernel.Set((void*)layout, "name", name);
         layouts(pDb).Add(name, layout);
-        return new OdDbObjectId { m_pStub = layout };
+        return ((OdDbObject*)layout)->objectId();
     }
 
     public OdDbObjectId createLayout(OdDbDatabase* pDb, string name)
@@ -51,7 +51,7 @@ public unsafe partial struct OdDbLayoutManager
     /// <summary>Copies the named layout of the database to a new layout of the new name.</summary>
     public void copyLayout(OdDbDatabase* pDb, string copyName, string newName)
     {
-        var id = new OdDbObjectId { m_pStub = layouts(pDb)[copyName] };
+        OdDbObjectId id = ((OdDbObject*)layouts(pDb)[copyName])->objectId();
         foreach (IntPtr reactor in reactors().ToArray())
             ((LayoutManagerReactorImpl*)reactor)->layoutToBeCopied(copyName, &id);
         OdDbObjectId newId = addLayout(pDb, newName);
@@ -61,7 +61,7 @@ public unsafe partial struct OdDbLayoutManager
 
     public void deleteLayout(OdDbDatabase* pDb, string name)
     {
-        var id = new OdDbObjectId { m_pStub = layouts(pDb)[name] };
+        OdDbObjectId id = ((OdDbObject*)layouts(pDb)[name])->objectId();
         foreach (IntPtr reactor in reactors().ToArray())
             ((LayoutManagerReactorImpl*)reactor)->layoutToBeRemoved(name, &id);
         layouts(pDb).Remove(name);

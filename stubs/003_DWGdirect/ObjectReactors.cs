@@ -1,11 +1,27 @@
 // Stand-in for the native CAD kernel's database objects as the host works on them: an object keeps
 // its attached reactors and tells them when the host erases or unerases, opens for write, copies
-// or closes it. An object's id holds the object itself as its stub.
+// or closes it. An object has one stub record, made on first use: its ids name that record, and
+// erasing or unerasing the object marks it.
 using System;
 using System.Collections.Generic;
 
 public unsafe partial struct OdDbObject
 {
+    /// <summary>The object's id: the address of its one stub record.</summary>
+    public OdDbObjectId objectId()
+    {
+        fixed (OdDbObject* self = &this)
+        {
+            IntPtr stub = Kernel.Get<IntPtr>(self, "stub");
+            if (stub == IntPtr.Zero)
+            {
+                Kernel.Set(self, "stub", stub = new IntPtr(Kernel.Alloc(sizeof(OdDbStub))));
+                ((OdDbStub*)stub)->m_pObject = self;
+            }
+            return new OdDbObjectId { m_pStub = stub };
+        }
+    }
+
     /// <summary>The reactors attached to this object.</summary>
     public List<IntPtr> reactors()
     {
@@ -27,7 +43,7 @@ public unsafe partial struct OdDbObject
     {
         fixed (OdDbObject* self = &this)
         {
-            Kernel.Set(self, "erased", erasing);
+            ((OdDbStub*)objectId().m_pStub)->m_erased = erasing;
             foreach (IntPtr reactor in reactors().ToArray())
                 ((DWGdirect.DatabaseServices.OdMgObjectReactor*)reactor)->erased(self, erasing);
         }
@@ -48,7 +64,7 @@ public unsafe partial struct OdDbObject
     {
         fixed (OdDbObject* self = &this)
         {
-            var id = new OdDbObjectId { m_pStub = new IntPtr(self) };
+            OdDbObjectId id = objectId();
             bool written = Kernel.Get<bool>(self, "openForWrite");
             Kernel.Set(self, "openForWrite", false);
             foreach (IntPtr reactor in reactors().ToArray())

@@ -41,7 +41,7 @@ unsafe partial class Module1
 
     internal static OdResult wak(OdDbObjectOverrule* self, OdDbObject* pSubject)
     {
-        Kernel.Set(pSubject, "closed", true);
+        Kernel.Set(pSubject, "closeRan", true);
         return OdResult.eOk;
     }
 

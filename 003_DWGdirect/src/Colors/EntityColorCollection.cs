@@ -1,3 +1,4 @@
+using System.Collections;
 using System.Collections.ObjectModel;
 
 namespace DWGdirect.Colors
@@ -7,5 +8,9 @@ namespace DWGdirect.Colors
     /// </summary>
     public sealed class EntityColorCollection : Collection<EntityColor>
     {
+        public new IEnumerator GetEnumerator()
+        {
+            return new EntityColorCollectionEnumerator(this);
+        }
     }
 }

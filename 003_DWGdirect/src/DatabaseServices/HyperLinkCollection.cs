@@ -1,4 +1,5 @@
 using System;
+using System.Collections;
 using DWGdirect.Runtime;
 
 namespace DWGdirect.DatabaseServices
@@ -6,7 +7,7 @@ namespace DWGdirect.DatabaseServices
   /// <summary>
   /// The hyperlinks attached to an object, read from the native collection by index.
   /// </summary>
-  public sealed class HyperLinkCollection : DisposableWrapper
+  public sealed class HyperLinkCollection : DisposableWrapper, IEnumerable
   {
     internal HyperLinkCollection(IntPtr unmanagedPointer, bool autoDelete)
       : base(unmanagedPointer, autoDelete)
@@ -26,6 +27,11 @@ namespace DWGdirect.DatabaseServices
     public unsafe HyperLink this[int index]
     {
       get { return new HyperLink(new IntPtr(GetImpObj()->item(index)), false); }
+    }
+
+    public IEnumerator GetEnumerator()
+    {
+      return new HyperLinkEnumerator(this);
     }
   }
 

@@ -48,16 +48,26 @@ namespace DWGdirect.Runtime
         {
             if (s_wrappers == null)
             {
-                var map = new Dictionary<string, Type>();
-                foreach (Type type in typeof(RXObject).Assembly.GetTypes())
-                {
-                    var attribute = (WrapperAttribute)Attribute.GetCustomAttribute(type, typeof(WrapperAttribute), false);
-                    if (attribute != null && typeof(RXObject).IsAssignableFrom(type))
-                        map[attribute.WrappedClass] = type;
-                }
-                s_wrappers = map;
+                s_wrappers = new Dictionary<string, Type>();
+                AppDomain.CurrentDomain.AssemblyLoad += (sender, e) => AddWrappers(e.LoadedAssembly);
+                foreach (Assembly assembly in AppDomain.CurrentDomain.GetAssemblies())
+                    AddWrappers(assembly);
             }
             return s_wrappers;
+        }
+
+        /// <summary>Adds the [Wrapper] classes of this assembly or of one that references it.</summary>
+        private static void AddWrappers(Assembly assembly)
+        {
+            Assembly own = typeof(RXObject).Assembly;
+            if (assembly != own && Array.TrueForAll(assembly.GetReferencedAssemblies(), name => name.Name != own.GetName().Name))
+                return;
+            foreach (Type type in assembly.GetTypes())
+            {
+                var attribute = (WrapperAttribute)Attribute.GetCustomAttribute(type, typeof(WrapperAttribute), false);
+                if (attribute != null && typeof(RXObject).IsAssignableFrom(type))
+                    s_wrappers[attribute.WrappedClass] = type;
+            }
         }
     }
 }
