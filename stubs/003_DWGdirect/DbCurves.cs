@@ -29,12 +29,7 @@ public unsafe partial struct OdDbCurve
     public double getEndParam()
     {
         fixed (OdDbCurve* self = &this)
-        {
-            OdGePoint3d s = getStartPoint(), e = getEndPoint();
-            double length = Kernel.ClassOf(self)->name() == "AcDbLine"
-                ? Math.Sqrt((e.x - s.x) * (e.x - s.x) + (e.y - s.y) * (e.y - s.y) + (e.z - s.z) * (e.z - s.z)) : 0.0;
-            return Kernel.Get(self, "endParam", length);
-        }
+            return Kernel.Get(self, "endParam", Kernel.ClassOf(self)->name() == "AcDbLine" ? (GeVec.Of(getEndPoint()) - GeVec.Of(getStartPoint())).Length : 0.0);
     }
 }
 
