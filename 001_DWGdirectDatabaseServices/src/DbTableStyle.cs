@@ -64,11 +64,7 @@ namespace DWGdirect.DatabaseServices
         TitleHorizontalInsideLineWeight = 71,
         TitleHorizontalBottomLineWeight = 72,
         TitleVerticalLeftLineWeight = 73,
-        /// <summary>
-        /// TitleVerticalInsideLineWeight has the same value, 73, as TitleVerticalLeftLineWeight, so
-        /// the two cannot be told apart, and 74 is unnamed.
-        /// </summary>
-        TitleVerticalInsideLineWeight = 73,
+        TitleVerticalInsideLineWeight = 74,
         TitleVerticalRightLineWeight = 75,
         HeaderHorizontalTopLineWeight = 76,
         HeaderHorizontalInsideLineWeight = 77,

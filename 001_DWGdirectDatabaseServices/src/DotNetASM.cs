@@ -309,11 +309,7 @@ namespace DWGdirect.DatabaseServices
 	// Specifies the Xref operation being performed.
 	public enum XrefOperation
 	{
-		/// <summary>
-		/// XrefXBindOperation and XrefBindOperation are both 1. They compare equal and cannot both
-		/// be case labels in one switch.
-		/// </summary>
-		XrefXBindOperation = 1,
+		XrefXBindOperation = 8,
 		XrefUnloadOperation = 7,
 		XrefResolveOperation = 6,
 		XrefReloadOperation = 5,
