@@ -113,6 +113,7 @@ public unsafe class GraphicsInterfaceTests
         var map = MaterialMap.Create(source);
         Assert.NotEqual(new IntPtr(source), map.UnmanagedObject);
         Assert.True(map == MaterialMap.Create(source));
+        Assert.Equal(map.GetHashCode(), MaterialMap.Create(source).GetHashCode());
         Assert.Equal(Projection.Cylinder, map.Mapper.Projection);
         Assert.Equal(2, map.Mapper.Transform[1, 2]);
 
@@ -122,6 +123,9 @@ public unsafe class GraphicsInterfaceTests
         other = NewMap();
         other->texture = 1;
         Assert.False(map.Equals(MaterialMap.Create(other)));
+        IntPtr copy = map.UnmanagedObject;
+        map.Dispose();
+        Assert.False(Kernel.IsAlive(copy));
     }
 
     // Job 24
@@ -135,6 +139,7 @@ public unsafe class GraphicsInterfaceTests
         OdGiMaterialMap* other = NewMap();
         other->blendFactor = 1;
         Assert.True(a != new MaterialDiffuseComponent(color, other));
+        Assert.True(new MaterialSpecularComponent(color, NewMap(), 1) == new MaterialSpecularComponent(color, NewMap(), 1));
     }
 
     [Fact]
@@ -149,7 +154,10 @@ public unsafe class GraphicsInterfaceTests
         Assert.False(map.Equals("map"));
         var color = (OdGiMaterialColor*)Kernel.Alloc(16);
         var noMap = new MaterialDiffuseComponent(color, null);
-        Assert.Throws<NullReferenceException>(() => noMap == new MaterialDiffuseComponent(color, NewMap()));
+        Assert.False(noMap == new MaterialDiffuseComponent(color, NewMap()));
+        Assert.True(noMap == new MaterialDiffuseComponent(color, null));
+        Assert.True(default(MaterialDiffuseComponent) == default(MaterialDiffuseComponent));
+        Assert.Equal("(,0)", new MaterialOpacityComponent(0, (OdGiMaterialMap*)null).ToString());
     }
 
     private static LinetypeCollection NewLinetypes(out int* array)

@@ -35,9 +35,9 @@ public unsafe class ObjectEventTests
 
         Host->upgradeOpen();
         Host->close();
-        Host->clone();
+        IntPtr copy = new IntPtr(Host->clone());
 
-        Assert.Equal(new[] { ("modified", m_line), ("closed True", m_line), ("copied", m_line) }, m_calls);
+        Assert.Equal(new[] { ("modified", m_line), ("closed True", m_line), ("copied", copy) }, m_calls);
         Assert.Equal(m_line, Assert.IsType<Line>(closed.GetObject(OpenMode.ForRead, false, false)).UnmanagedObject);
         Host->erase(true);
         Assert.Equal(ErrorStatus.WasErased, Assert.Throws<DWGdirect.Runtime.Exception>(() => closed.GetObject(OpenMode.ForRead, false, false)).ErrorStatus);

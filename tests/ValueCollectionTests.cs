@@ -23,6 +23,9 @@ public class ValueCollectionTests
         var copy = new double[4];
         c.CopyTo(copy, 1);
         Assert.Equal(new[] { 0.0, 0.5, 2.0, 4.0 }, copy);
+        var items = new double[3];
+        ((ICollection)c).CopyTo(items, 0);
+        Assert.Equal(c.ToArray(), items);
         var seen = new List<double>();
         foreach (double d in c)
             seen.Add(d);
@@ -48,6 +51,9 @@ public class ValueCollectionTests
         c.Capacity = 10;
         Assert.Equal(10, c.Capacity);
         Assert.Equal(3, c.Count);
+        var items = new IntPtr[3];
+        ((ICollection)c).CopyTo(items, 0);
+        Assert.Equal(c.ToArray(), items);
     }
 
     [Fact]

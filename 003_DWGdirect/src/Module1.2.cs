@@ -275,14 +275,14 @@ unsafe partial class Module1
     ((DWGdirect.DatabaseServices.DBObjectEventExtender) gcHandle.Target).raise_Cancelled((object) DWGdirect.Runtime.RXObject.Create((OdRxObject*) pObject), new EventArgs());
   }
   /// <summary>
-  /// The copied object is both the sender and the object in the event args.
+  /// The copied object is the sender; the new copy is the object in the event args.
   /// </summary>
   internal static unsafe void qjh(DWGdirect.DatabaseServices.OdMgObjectReactor* self, OdDbObject* pObject, OdDbObject* pNewObject)
   {
     DWGdirect.DatabaseServices.DBObject sender = (DWGdirect.DatabaseServices.DBObject) DWGdirect.Runtime.RXObject.Create((OdRxObject*) pObject);
     IntPtr num = new IntPtr(*(int*) ((byte*) self + 4));
     GCHandle gcHandle = GCHandle.FromIntPtr(num);
-    ((DWGdirect.DatabaseServices.DBObjectEventExtender) gcHandle.Target).raise_Copied(sender, new DWGdirect.DatabaseServices.ObjectEventArgs(sender));
+    ((DWGdirect.DatabaseServices.DBObjectEventExtender) gcHandle.Target).raise_Copied(sender, new DWGdirect.DatabaseServices.ObjectEventArgs((DWGdirect.DatabaseServices.DBObject) DWGdirect.Runtime.RXObject.Create((OdRxObject*) pNewObject)));
   }
   /// <summary>
   /// The erasing flag passes through unchanged, so handlers can tell erase from unerase.

@@ -64,8 +64,8 @@ public static unsafe partial class Kernel
         { "AcDbHostApplicationServices", "RxObject" }, { "OdDbDxfFiler", "RxObject" },
         { "OdDbLayoutManager", "RxObject" }, { "AcDbMatchProperties", "RxObject" },
         { "OdGiViewportDraw", "OdGiCommonDraw" }, { "OdGiCommonDraw", "RxObject" },
-        { "OdGeEntity2d", "RxObject" }, { "OdGeCurve2d", "OdGeEntity2d" }, { "OdGeLinearEntity2d", "OdGeCurve2d" },
-        { "OdGeLine2d", "OdGeLinearEntity2d" }, { "OdGeLineSeg2d", "OdGeLinearEntity2d" }, { "OdGeCircArc2d", "OdGeCurve2d" },
+        { "OdGeEntity2d", "RxObject" }, { "OdGeCurve2d", "OdGeEntity2d" }, { "OdGeLinearEnt2d", "OdGeCurve2d" },
+        { "OdGeLine2d", "OdGeLinearEnt2d" }, { "OdGeLineSeg2d", "OdGeLinearEnt2d" }, { "OdGeCircArc2d", "OdGeCurve2d" },
         { "OdGeCurve3d", "RxObject" }, { "OdGeLinearEnt3d", "OdGeCurve3d" }, { "OdGeLine3d", "OdGeLinearEnt3d" },
         { "OdGeCircArc3d", "OdGeCurve3d" },
     };
@@ -135,7 +135,7 @@ public static unsafe partial class Kernel
         return obj;
     }
 
-    public static bool IsAlive(IntPtr obj) => s_objects.Contains(obj);
+    public static bool IsAlive(IntPtr obj) => s_objects.Contains(obj) || s_blocks.Contains(obj);
 
     public static OdRxClass* ClassOf(void* obj)
     {

@@ -31,7 +31,7 @@ namespace DWGdirect.DatabaseServices
     {
       // Formats as "(offset,colour,linetype)", e.g. "(0.5,…,…)" using the given culture; a null
       // provider uses the current culture.
-      return string.Format(provider, "({0},{1},{2})", new object[] { this.m_offset, this.m_color.ToString(provider), this.m_linetypeId.ToString(provider) });
+      return string.Format(provider, "({0},{1},{2})", new object[] { this.m_offset, this.Color.ToString(provider), this.m_linetypeId.ToString(provider) });
     }
 
     public override string ToString()

@@ -68,7 +68,7 @@ namespace DWGdirect.DatabaseServices
 		HeaderHorizontalInsideLineWeight = 77,
 		HeaderHorizontalTopLineWeight = 76,
 		TitleVerticalRightLineWeight = 75,
-		TitleVerticalInsideLineWeight = 73,
+		TitleVerticalInsideLineWeight = 74,
 		TitleVerticalLeftLineWeight = 73,
 		TitleHorizontalBottomLineWeight = 72,
 		TitleHorizontalInsideLineWeight = 71,

@@ -1,12 +1,8 @@
 namespace DWGdirect.DatabaseServices
 {
-	/// <summary>
-	/// XrefXBindOperation and XrefBindOperation share the value 1, so printing that value may show
-	/// either name.
-	/// </summary>
 	public enum XrefOperation
 	{
-		XrefXBindOperation = 1,
+		XrefXBindOperation = 8,
 		XrefUnloadOperation = 7,
 		XrefResolveOperation = 6,
 		XrefReloadOperation = 5,

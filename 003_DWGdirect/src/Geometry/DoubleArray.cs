@@ -91,7 +91,7 @@ namespace DWGdirect.Geometry
 
         void ICollection.CopyTo(Array array, int index)
         {
-            m_imp.CopyTo(array, index);
+            Array.Copy(m_imp, 0, array, index, m_count);
         }
 
         /// <summary>

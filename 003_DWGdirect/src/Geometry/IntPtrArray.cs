@@ -102,13 +102,9 @@ namespace DWGdirect.Geometry
             m_imp = array;
         }
 
-        /// <summary>
-        /// Copies the whole backing array, including slots past Count, so the target must be as
-        /// large as Capacity.
-        /// </summary>
         void ICollection.CopyTo(Array array, int index)
         {
-            m_imp.CopyTo(array, index);
+            Array.Copy(m_imp, 0, array, index, m_count);
         }
 
         object IList.this[int index]

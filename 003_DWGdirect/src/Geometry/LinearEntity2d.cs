@@ -9,7 +9,7 @@ namespace DWGdirect.Geometry
   /// <summary>
   /// The .NET wrapper for class OdGeLinearEnt2d.
   /// </summary>
-  [Runtime.Wrapper("OdGeLinearEntity2d")]
+  [Runtime.Wrapper("OdGeLinearEnt2d")]
   public abstract class LinearEntity2d : Curve2d
   {
     /// <summary>

@@ -33,7 +33,7 @@ namespace DWGdirect.GraphicsInterface
 
         public sealed override int GetHashCode()
         {
-            return base.UnmanagedObject.ToInt32();
+            return base.UnmanagedObject.GetHashCode();
         }
 
         internal unsafe OdGiLightAttenuation* GetImpObj()

@@ -32,9 +32,7 @@ namespace DWGdirect.GraphicsInterface
 
         public static bool operator ==(MaterialDiffuseComponent a, MaterialDiffuseComponent b)
         {
-            // Calls Equals on the left operand's fields, so both must be non-null. A default
-            // struct or one built from a null map fails here.
-            return (a.m_color.Equals(b.m_color) && a.m_map.Equals(b.m_map));
+            return (object.Equals(a.m_color, b.m_color) && (a.m_map == b.m_map));
         }
 
         public static bool operator !=(MaterialDiffuseComponent a, MaterialDiffuseComponent b)
@@ -44,7 +42,7 @@ namespace DWGdirect.GraphicsInterface
 
         public string ToString(IFormatProvider provider)
         {
-            object[] args = new object[] { this.m_color.ToString(), this.m_map.ToString() };
+            object[] args = new object[] { this.m_color.ToString(), this.m_map?.ToString() };
             // A null provider makes string.Format use the current culture.
             return string.Format(provider, "({0},{1})", args);
         }
@@ -102,7 +100,7 @@ namespace DWGdirect.GraphicsInterface
         {
             // Strength uses exact double equality, so values that differ only by rounding compare
             // unequal and NaN never matches.
-            return ((a.m_map.Equals(b.m_map) && (a.m_method == b.m_method)) && (a.m_strength == b.m_strength));
+            return (((a.m_map == b.m_map) && (a.m_method == b.m_method)) && (a.m_strength == b.m_strength));
         }
 
         public static bool operator !=(MaterialNormalMapComponent a, MaterialNormalMapComponent b)
@@ -112,7 +110,7 @@ namespace DWGdirect.GraphicsInterface
 
         public string ToString(IFormatProvider provider)
         {
-            object[] args = new object[] { this.m_map.ToString(), this.m_method, this.m_strength };
+            object[] args = new object[] { this.m_map?.ToString(), this.m_method, this.m_strength };
             return string.Format(provider, "({0},{1},{2})", args);
         }
 
@@ -147,8 +145,7 @@ namespace DWGdirect.GraphicsInterface
     }
 
     /// <summary>
-    /// The map may be null when built from a null native pointer, and then == and ToString cannot
-    /// use it.
+    /// The map may be null when built from a null native pointer.
     /// </summary>
     public struct MaterialOpacityComponent
     {
@@ -175,7 +172,7 @@ namespace DWGdirect.GraphicsInterface
         {
             // The percentage must match exactly. The map is compared by content through
             // MaterialMap.Equals.
-            return (a.m_map.Equals(b.m_map) && (a.m_percentage == b.m_percentage));
+            return ((a.m_map == b.m_map) && (a.m_percentage == b.m_percentage));
         }
 
         public static bool operator !=(MaterialOpacityComponent a, MaterialOpacityComponent b)
@@ -185,7 +182,7 @@ namespace DWGdirect.GraphicsInterface
 
         public string ToString(IFormatProvider provider)
         {
-            object[] args = new object[] { this.m_map.ToString(), this.m_percentage };
+            object[] args = new object[] { this.m_map?.ToString(), this.m_percentage };
             return string.Format(provider, "({0},{1})", args);
         }
 
@@ -237,8 +234,8 @@ namespace DWGdirect.GraphicsInterface
 
         public static bool operator ==(MaterialRefractionComponent a, MaterialRefractionComponent b)
         {
-            // The left map must be non-null. The index is compared with exact equality.
-            return (a.m_map.Equals(b.m_map) && (a.m_index == b.m_index));
+            // The index is compared with exact equality.
+            return ((a.m_map == b.m_map) && (a.m_index == b.m_index));
         }
 
         public static bool operator !=(MaterialRefractionComponent a, MaterialRefractionComponent b)
@@ -248,7 +245,7 @@ namespace DWGdirect.GraphicsInterface
 
         public string ToString(IFormatProvider provider)
         {
-            object[] args = new object[] { this.m_map.ToString(), this.m_index };
+            object[] args = new object[] { this.m_map?.ToString(), this.m_index };
             return string.Format(provider, "({0},{1})", args);
         }
 
@@ -303,9 +300,7 @@ namespace DWGdirect.GraphicsInterface
 
         public static bool operator ==(MaterialSpecularComponent a, MaterialSpecularComponent b)
         {
-            // The map and gloss are checked before the colour, so a null left map throws even when
-            // the colours differ.
-            return ((a.m_map.Equals(b.m_map) && (a.m_gloss == b.m_gloss)) && (a.m_color == b.m_color));
+            return (((a.m_map == b.m_map) && (a.m_gloss == b.m_gloss)) && object.Equals(a.m_color, b.m_color));
         }
 
         public static bool operator !=(MaterialSpecularComponent a, MaterialSpecularComponent b)
@@ -317,7 +312,7 @@ namespace DWGdirect.GraphicsInterface
         {
             // Output order is map, gloss, colour, which differs from the constructor's parameter
             // order.
-            object[] args = new object[] { this.m_map.ToString(), this.m_gloss, this.m_color.ToString() };
+            object[] args = new object[] { this.m_map?.ToString(), this.m_gloss, this.m_color.ToString() };
             return string.Format(provider, "({0},{1},{2})", args);
         }
 

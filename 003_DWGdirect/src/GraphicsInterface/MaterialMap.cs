@@ -47,7 +47,7 @@ namespace DWGdirect.GraphicsInterface
                     Module1.delete(memory);
                 }
             }
-            return new MaterialMap(new IntPtr(copy), false);
+            return new MaterialMap(new IntPtr(copy), true);
         }
 
         public sealed override unsafe bool Equals(object other)
@@ -60,7 +60,8 @@ namespace DWGdirect.GraphicsInterface
 
         public sealed override int GetHashCode()
         {
-            return base.UnmanagedObject.ToInt32();
+            // Equal maps have equal mappers, so maps that Equals matches hash alike.
+            return this.Mapper.Projection.GetHashCode();
         }
 
         /// <summary>

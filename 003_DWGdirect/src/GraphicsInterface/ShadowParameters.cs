@@ -35,7 +35,7 @@ namespace DWGdirect.GraphicsInterface
 		/// </summary>
 		public override int GetHashCode()
 		{
-			return UnmanagedObject.ToInt32();
+			return UnmanagedObject.GetHashCode();
 		}
 		internal unsafe OdGiShadowParameters* GetImpObj()
 		{
