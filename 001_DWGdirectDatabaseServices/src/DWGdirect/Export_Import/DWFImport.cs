@@ -12,9 +12,8 @@ namespace DWGdirect.Export_Import
         /// </summary>
         protected internal unsafe OdDwfImport* GetImpObj()
         {
-            IntPtr unmanagedObject = UnmanagedObject;
             // No null check here, so a zero handle yields a null native pointer.
-            return (OdDwfImport*)unmanagedObject.ToPointer();
+            return (OdDwfImport*)UnmanagedObject.ToPointer();
         }
         protected internal DWFImport(IntPtr unmanagedPointer, bool autoDelete): base(unmanagedPointer, autoDelete)
         {
