@@ -49,10 +49,9 @@ namespace DWGdirect.DatabaseServices
         // item.
         if (this.m_i >= 0)
         {
-          int num1 = this.m_i;
           int count = this.m_col.Count;
-          if (num1 < count)
-            return (object) this.m_col[num1];
+          if (this.m_i < count)
+            return this.m_col[this.m_i];
         }
         throw new InvalidOperationException();
       }

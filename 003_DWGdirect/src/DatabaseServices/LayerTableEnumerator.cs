@@ -23,16 +23,16 @@ namespace DWGdirect.DatabaseServices
     {
       // If storing the fields throws, the native iterator already taken by the base is released at
       // once instead of waiting for finalization.
-      bool flag = false;
+      bool constructed = false;
       try
       {
         this.m_skipHidden = skipHidden;
         this.m_skipReconciled = skipRecondciled;
-        flag = true;
+        constructed = true;
       }
       finally
       {
-        if (!flag)
+        if (!constructed)
           this.Dispose(true);
       }
     }
@@ -40,14 +40,14 @@ namespace DWGdirect.DatabaseServices
     [return: MarshalAs(UnmanagedType.U1)]
     public override bool MoveNext()
     {
-      bool flag;
+      bool moved;
       LayerTableRecord layer;
       while (true)
       {
         // Loops until a record passes both filters or the base runs out; each candidate layer is
         // opened for read to test its flags.
-        flag = base.MoveNext();
-        if (!flag)
+        moved = base.MoveNext();
+        if (!moved)
           break;
         layer = (LayerTableRecord) this.Current.GetObject(OpenMode.ForRead, false, false);
         if (this.m_skipHidden && layer.IsHidden)
@@ -57,7 +57,7 @@ namespace DWGdirect.DatabaseServices
         if (!this.m_skipReconciled || !layer.IsReconciled)
           break;
       }
-      return flag;
+      return moved;
     }
   }
 }

@@ -41,16 +41,16 @@ namespace DWGdirect.DatabaseServices
       int count = this.Count;
       if (count > 0)
       {
-        int num2 = 0;
+        int i = 0;
         do
         {
-          MlineStyleElement element = this[num2];
+          MlineStyleElement element = this[i];
           // Elements are stored from index onwards, so the array needs room for index plus Count
           // entries.
-          arr.SetValue(element, num2 + index);
-          num2++;
+          arr.SetValue(element, i + index);
+          i++;
         }
-        while (num2 < count);
+        while (i < count);
       }
     }
 

@@ -24,10 +24,9 @@ namespace DWGdirect.Geometry
         internal DoubleArray(double[] values)
         {
             int count = values.Length;
-            var imp = new double[count];
-            m_imp = imp;
+            m_imp = new double[count];
             m_count = count;
-            values.CopyTo(imp, 0);
+            values.CopyTo(m_imp, 0);
         }
 
         internal DoubleArray()
@@ -67,8 +66,7 @@ namespace DWGdirect.Geometry
 
         public virtual bool Contains(double value)
         {
-            bool flag = IndexOf(value) >= 0;
-            return flag;
+            return IndexOf(value) >= 0;
         }
 
         public virtual void CopyTo(double[] array, int index)
@@ -83,8 +81,7 @@ namespace DWGdirect.Geometry
         private void Grow(int hint)
         {
             int size = m_imp.Length << 1;
-            int num2 = size <= hint ? hint : size;
-            var array = new double[num2];
+            var array = new double[size <= hint ? hint : size];
             CopyTo(array, 0);
             m_imp = array;
         }
@@ -99,18 +96,17 @@ namespace DWGdirect.Geometry
         /// </summary>
         int IList.Add(object value)
         {
-            double argvalue2;
+            double item;
             if (value is double)
             {
-                argvalue2 = (double)value;
+                item = (double)value;
             }
             else
             {
-                argvalue2 = default;
+                item = default;
             }
 
-            var ret = Add(argvalue2);
-            return ret;
+            return Add(item);
         }
 
         /// <summary>
@@ -118,49 +114,47 @@ namespace DWGdirect.Geometry
         /// </summary>
         bool IList.Contains(object value)
         {
-            double argvalue2;
+            double item;
             if (value is double)
             {
-                argvalue2 = (double)value;
+                item = (double)value;
             }
             else
             {
-                argvalue2 = default;
+                item = default;
             }
 
-            var ret = Contains(argvalue2);
-            return ret;
+            return Contains(item);
         }
 
         int IList.IndexOf(object value)
         {
-            double argvalue2;
+            double item;
             if (value is double)
             {
-                argvalue2 = (double)value;
+                item = (double)value;
             }
             else
             {
-                argvalue2 = default;
+                item = default;
             }
 
-            var ret = IndexOf(argvalue2);
-            return ret;
+            return IndexOf(item);
         }
 
         void IList.Insert(int index, object value)
         {
-            double argvalue3;
+            double item;
             if (value is double)
             {
-                argvalue3 = (double)value;
+                item = (double)value;
             }
             else
             {
-                argvalue3 = default;
+                item = default;
             }
 
-            Insert(index, argvalue3);
+            Insert(index, item);
         }
 
         /// <summary>
@@ -169,17 +163,17 @@ namespace DWGdirect.Geometry
         /// </summary>
         void IList.Remove(object value)
         {
-            double argvalue2;
+            double item;
             if (value is double)
             {
-                argvalue2 = (double)value;
+                item = (double)value;
             }
             else
             {
-                argvalue2 = default;
+                item = default;
             }
 
-            Remove(argvalue2);
+            Remove(item);
         }
 
         object IList.this[int index]
@@ -192,18 +186,18 @@ namespace DWGdirect.Geometry
             }
             set
             {
-                double argitem2;
+                double item;
                 if (value is double)
                 {
-                    argitem2 = (double)value;
+                    item = (double)value;
                 }
                 else
                 {
-                    argitem2 = default;
+                    item = default;
                 }
 
                 if (index >= 0 && (index < m_count))
-                    m_imp[index] = argitem2;
+                    m_imp[index] = item;
                 else
                     throw new ArgumentOutOfRangeException("index");
             }
@@ -245,8 +239,7 @@ namespace DWGdirect.Geometry
                 {
                     if (count == m_imp.Length)
                         Grow(1);
-                    var imp = m_imp;
-                    Array.Copy(imp, index, imp, index + 1, m_count - index);
+                    Array.Copy(m_imp, index, m_imp, index + 1, m_count - index);
                     m_imp[index] = value;
                     m_count++;
                     return;
@@ -271,8 +264,7 @@ namespace DWGdirect.Geometry
                 int count = m_count;
                 if (index < count)
                 {
-                    var imp = m_imp;
-                    Array.Copy(imp, index + 1, imp, index, count - index - 1);
+                    Array.Copy(m_imp, index + 1, m_imp, index, count - index - 1);
                     m_count--;
                     return;
                 }
@@ -283,9 +275,8 @@ namespace DWGdirect.Geometry
         public virtual double[] ToArray()
         {
             int count = m_count;
-            var array = new double[count - 1 + 1];
-            var imp = m_imp;
-            Array.Copy(imp, 0, array, 0, count);
+            var array = new double[count];
+            Array.Copy(m_imp, 0, array, 0, count);
             return array;
         }
 
@@ -294,7 +285,7 @@ namespace DWGdirect.Geometry
         /// </summary>
         public virtual void TrimToSize()
         {
-            var array = new double[m_count - 1 + 1];
+            var array = new double[m_count];
             CopyTo(array, 0);
             m_imp = array;
         }
@@ -393,15 +384,13 @@ namespace DWGdirect.Geometry
                 {
                     return false;
                 }
-                int i = 0;
-                int num2 = a.Count - 1;
-                for (i = 0; i <= num2; i++)
+                for (int i = 0; i < a.Count; i++)
                 {
-                    double num4 = a.m_imp[i] - b.m_imp[i];
+                    double difference = a.m_imp[i] - b.m_imp[i];
                     // A difference of exactly the tolerance counts as unequal; for example 1.0
                     // against 1.1 with tolerance 0.1 fails. A NaN element passes both tests and so
                     // counts as equal.
-                    if ((num4 >= tolerance) | (num4 <= -tolerance))
+                    if ((difference >= tolerance) | (difference <= -tolerance))
                     {
                         return false;
                     }

@@ -19,9 +19,8 @@ namespace DWGdirect.Geometry
 
         internal IntPtrArray(int capacity)
         {
-            // The expression capacity - 1 + 1 is just capacity; a capacity of zero gives an empty
-            // backing array.
-            m_imp = new IntPtr[capacity - 1 + 1];
+            // A capacity of zero gives an empty backing array.
+            m_imp = new IntPtr[capacity];
         }
 
         /// <summary>
@@ -31,15 +30,14 @@ namespace DWGdirect.Geometry
         internal IntPtrArray(IntPtr[] values)
         {
             int count = values.Length;
-            var imp = new IntPtr[count - 1 + 1];
-            m_imp = imp;
+            m_imp = new IntPtr[count];
             m_count = count;
-            values.CopyTo(imp, 0);
+            values.CopyTo(m_imp, 0);
         }
 
         internal IntPtrArray()
         {
-            m_imp = new IntPtr[DefaultSize - 1 + 1];
+            m_imp = new IntPtr[DefaultSize];
         }
 
         /// <summary>
@@ -80,8 +78,7 @@ namespace DWGdirect.Geometry
 
         public virtual bool Contains(IntPtr value)
         {
-            bool flag = IndexOf(value) >= 0;
-            return flag;
+            return IndexOf(value) >= 0;
         }
 
         public virtual void CopyTo(IntPtr[] array, int index)
@@ -96,8 +93,7 @@ namespace DWGdirect.Geometry
         private void Grow(int hint)
         {
             int size = m_imp.Length << 1;
-            int num2 = size <= hint ? hint : size;
-            var array = new IntPtr[num2 - 1 + 1];
+            var array = new IntPtr[size <= hint ? hint : size];
             CopyTo(array, 0);
             m_imp = array;
         }
@@ -115,19 +111,19 @@ namespace DWGdirect.Geometry
             }
             set
             {
-                IntPtr argitem2;
+                IntPtr item;
                 // A value that is not an IntPtr is stored as IntPtr.Zero instead of throwing.
                 if (value is IntPtr)
                 {
-                    argitem2 = (IntPtr)value;
+                    item = (IntPtr)value;
                 }
                 else
                 {
-                    argitem2 = default;
+                    item = default;
                 }
 
                 if (index >= 0 && (index < m_count))
-                    m_imp[index] = argitem2;
+                    m_imp[index] = item;
                 else
                     throw new ArgumentOutOfRangeException("index");
             }
@@ -170,10 +166,9 @@ namespace DWGdirect.Geometry
                 {
                     if (count == m_imp.Length)
                         Grow(1);
-                    var imp = m_imp;
                     // Shifts the tail up one slot before writing the new item, so the array must
                     // already have room for Count + 1 items.
-                    Array.Copy(imp, index, imp, index + 1, m_count - index);
+                    Array.Copy(m_imp, index, m_imp, index + 1, m_count - index);
                     m_imp[index] = value;
                     m_count = m_count + 1;
                     return;
@@ -198,10 +193,9 @@ namespace DWGdirect.Geometry
                 int count = m_count;
                 if (index < count)
                 {
-                    var imp = m_imp;
                     // Shifts the tail down over the removed slot; the stale last slot stays but
                     // lies beyond Count.
-                    Array.Copy(imp, index + 1, imp, index, count - index - 1);
+                    Array.Copy(m_imp, index + 1, m_imp, index, count - index - 1);
                     m_count = m_count - 1;
                     return;
                 }
@@ -212,9 +206,8 @@ namespace DWGdirect.Geometry
         public virtual IntPtr[] ToArray()
         {
             int count = m_count;
-            var array = new IntPtr[count - 1 + 1];
-            var imp = m_imp;
-            Array.Copy(imp, 0, array, 0, count);
+            var array = new IntPtr[count];
+            Array.Copy(m_imp, 0, array, 0, count);
             return array;
         }
 
@@ -224,7 +217,7 @@ namespace DWGdirect.Geometry
         /// </summary>
         public virtual void TrimToSize()
         {
-            var array = new IntPtr[m_count - 1 + 1];
+            var array = new IntPtr[m_count];
             CopyTo(array, 0);
             m_imp = array;
         }
@@ -244,7 +237,7 @@ namespace DWGdirect.Geometry
                 {
                     if (value < count)
                         throw new ArgumentOutOfRangeException("value");
-                    var array = new IntPtr[value - 1 + 1];
+                    var array = new IntPtr[value];
                     CopyTo(array, 0);
                     m_imp = array;
                 }

@@ -21,18 +21,18 @@ namespace DWGdirect.GraphicsInterface
     /// </summary>
     public DisplayStyle Clone()
     {
-      DisplayStyle xx = new DisplayStyle();
+      DisplayStyle copy = new DisplayStyle();
       unsafe
       {
-        Internal.Module1.uug(xx.GetImpObj(),
+        Internal.Module1.uug(copy.GetImpObj(),
                       this.GetImpObj());
       }
-      return xx;
+      return copy;
     }
 
     object ICloneable.Clone()
     {
-      return (object)this.Clone();
+      return this.Clone();
     }
 
     #endregion
