@@ -61,18 +61,18 @@ public unsafe class OverruleTests
         var overrule = new OpenOverrule();
         IntPtr line = Kernel.Make("AcDbLine");
 
-        Assert.Equal(OdResult.eOk, Module1.qlz(Native(overrule), (OdDbObject*)line, OdDb.OpenMode.kForWrite));
+        Assert.Equal(OdResult.eOk, Module1.MgObjectOverrule_open(Native(overrule), (OdDbObject*)line, OdDb.OpenMode.kForWrite));
         Assert.Equal(line, Assert.IsType<Line>(overrule.Seen[0]).UnmanagedObject);
         Assert.Equal(OpenMode.ForWrite, overrule.Seen[1]);
 
         overrule.Fail = new DWGdirect.Runtime.Exception(ErrorStatus.WasErased);
-        Assert.Equal((OdResult)ErrorStatus.WasErased, Module1.qlz(Native(overrule), (OdDbObject*)line, OdDb.OpenMode.kForRead));
+        Assert.Equal((OdResult)ErrorStatus.WasErased, Module1.MgObjectOverrule_open(Native(overrule), (OdDbObject*)line, OdDb.OpenMode.kForRead));
         Assert.Equal(OpenMode.ForRead, overrule.Seen[3]);
         Assert.Null(Kernel.Get<object>((void*)line, "opened"));
 
         // Close and erase are not overridden: the kernel's own close and erase run.
-        Assert.Equal(OdResult.eOk, Module1.qma(Native(overrule), (OdDbObject*)line));
-        Assert.Equal(OdResult.eOk, Module1.qmb(Native(overrule), (OdDbObject*)line, true));
+        Assert.Equal(OdResult.eOk, Module1.MgObjectOverrule_close(Native(overrule), (OdDbObject*)line));
+        Assert.Equal(OdResult.eOk, Module1.MgObjectOverrule_erase(Native(overrule), (OdDbObject*)line, true));
         Assert.True(Kernel.Get((void*)line, "closeRan", false));
         Assert.True(Kernel.Get((void*)line, "erased", false));
         Assert.False(new SweepOptions().CheckSweepCurve((Entity)RXObject.Create(line, false), false).Closed);
@@ -83,7 +83,7 @@ public unsafe class OverruleTests
     {
         var overrule = new OpenOverrule { Fail = new InvalidOperationException() };
         IntPtr line = Kernel.Make("AcDbLine");
-        Assert.Throws<InvalidOperationException>(() => Module1.qlz(Native(overrule), (OdDbObject*)line, OdDb.OpenMode.kForRead));
+        Assert.Throws<InvalidOperationException>(() => Module1.MgObjectOverrule_open(Native(overrule), (OdDbObject*)line, OdDb.OpenMode.kForRead));
     }
 
     [Fact]
@@ -121,11 +121,11 @@ public unsafe class OverruleTests
         OdGeMatrix3d* view = Translation(7, 0), insertion = Translation(0, 8);
         var self = (MgOsnapOverrule*)overrule.UnmanagedObject;
 
-        Assert.Equal(OdResult.eOk, Module1.qpb(self, (OdDbEntity*)line, OdDb.OsnapMode.kOsModeEnd, 9, &pick, &last, view, (er*)points));
+        Assert.Equal(OdResult.eOk, Module1.MgOsnapOverrule_getObjectSnapPoints(self, (OdDbEntity*)line, OdDb.OsnapMode.kOsModeEnd, 9, &pick, &last, view, (OdGePoint3dArray*)points));
         Assert.Equal(line, Assert.IsType<Line>(overrule.Seen[0]).UnmanagedObject);
         Assert.Equal(new object[] { ObjectSnapModes.ModeEnd, (IntPtr)9, new Point3d(1, 2, 3), new Point3d(4, 5, 6), 7.0 }, overrule.Seen.GetRange(1, 5));
 
-        Assert.Equal(OdResult.eOk, Module1.qpb(self, (OdDbEntity*)line, OdDb.OsnapMode.kOsModeMid, 9, &pick, &last, view, (er*)points, insertion));
+        Assert.Equal(OdResult.eOk, Module1.MgOsnapOverrule_getObjectSnapPoints(self, (OdDbEntity*)line, OdDb.OsnapMode.kOsModeMid, 9, &pick, &last, view, (OdGePoint3dArray*)points, insertion));
         Assert.Equal(8.0, overrule.Seen[6]);
         Assert.Equal(ObjectSnapModes.ModeMid, overrule.Seen[8]);
         Assert.Equal(2, points->length());
@@ -141,7 +141,7 @@ public unsafe class OverruleTests
         var points = OdGePoint3dArray.create();
         OdGePoint3d pick = new OdGePoint3d { x = 1 }, last = new OdGePoint3d { y = 2 };
         OdGeMatrix3d* view = Translation(0, 0);
-        Module1.qpb((MgOsnapOverrule*)overrule.UnmanagedObject, (OdDbEntity*)line, OdDb.OsnapMode.kOsModeNear, 3, &pick, &last, view, (er*)points, view);
+        Module1.MgOsnapOverrule_getObjectSnapPoints((MgOsnapOverrule*)overrule.UnmanagedObject, (OdDbEntity*)line, OdDb.OsnapMode.kOsModeNear, 3, &pick, &last, view, (OdGePoint3dArray*)points, view);
         Assert.Equal((OdDb.OsnapMode.kOsModeNear, 3, pick, last, (IntPtr)points, true),
             Kernel.Get<(OdDb.OsnapMode, int, OdGePoint3d, OdGePoint3d, IntPtr, bool)>((void*)line, "osnap"));
     }

@@ -12,12 +12,12 @@ public class WrappingTests
     [Fact]
     public void CreateBuildsTheWrapperOfTheNativeClass()
     {
-        IntPtr ray = Kernel.Make("AcDbRay");
-        var wrapper = RXObject.Create(ray, true);
+        IntPtr OdDbSunPtr_get = Kernel.Make("AcDbRay");
+        var wrapper = RXObject.Create(OdDbSunPtr_get, true);
         Assert.IsType<Ray>(wrapper);
-        Assert.Equal(ray, wrapper.UnmanagedObject);
+        Assert.Equal(OdDbSunPtr_get, wrapper.UnmanagedObject);
         wrapper.Dispose();
-        Assert.False(Kernel.IsAlive(ray));
+        Assert.False(Kernel.IsAlive(OdDbSunPtr_get));
     }
 
     [Fact]

@@ -24,7 +24,7 @@ unsafe partial class Module1
   /// <summary>
   /// Stores the reactor pointer in the first slot. objMod is not used.
   /// </summary>
-  internal static unsafe dbk* qfe(dbk* self, DWGdirect.DatabaseServices.LayoutManagerReactorImpl* pObject, OdRxObjMod objMod)
+  internal static unsafe LayoutManagerReactorImplPtr* LayoutManagerReactorImplPtr_ctor(LayoutManagerReactorImplPtr* self, DWGdirect.DatabaseServices.LayoutManagerReactorImpl* pObject, OdRxObjMod objMod)
   {
     *(DWGdirect.DatabaseServices.LayoutManagerReactorImpl**) self = pObject;
     return &*self;
@@ -33,31 +33,31 @@ unsafe partial class Module1
   /// The GCHandle for the owning LayoutManager is read from offset 4 of the reactor. These
   /// forwarders pass a null sender with the native event args.
   /// </summary>
-  internal static unsafe void qfi(DWGdirect.DatabaseServices.LayoutManagerReactorImpl* self, DWGdirect.DatabaseServices.LayoutEventArgs e)
+  internal static unsafe void LayoutManagerReactorImpl_abortLayoutCopied(DWGdirect.DatabaseServices.LayoutManagerReactorImpl* self, DWGdirect.DatabaseServices.LayoutEventArgs e)
   {
     IntPtr num = new IntPtr(*(int*) ((byte*) self + 4));
     GCHandle gcHandle = GCHandle.FromIntPtr(num);
     ((DWGdirect.DatabaseServices.LayoutManager) gcHandle.Target).m_pAbortLayoutCopied((object) null, e);
   }
-  internal static unsafe void qfj(DWGdirect.DatabaseServices.LayoutManagerReactorImpl* self, DWGdirect.DatabaseServices.LayoutEventArgs e)
+  internal static unsafe void LayoutManagerReactorImpl_abortLayoutRemoved(DWGdirect.DatabaseServices.LayoutManagerReactorImpl* self, DWGdirect.DatabaseServices.LayoutEventArgs e)
   {
     IntPtr num = new IntPtr(*(int*) ((byte*) self + 4));
     GCHandle gcHandle = GCHandle.FromIntPtr(num);
     ((DWGdirect.DatabaseServices.LayoutManager) gcHandle.Target).m_pAbortLayoutRemoved((object) null, e);
   }
-  internal static unsafe void qfk(DWGdirect.DatabaseServices.LayoutManagerReactorImpl* self, DWGdirect.DatabaseServices.LayoutRenamedEventArgs e)
+  internal static unsafe void LayoutManagerReactorImpl_abortLayoutRename(DWGdirect.DatabaseServices.LayoutManagerReactorImpl* self, DWGdirect.DatabaseServices.LayoutRenamedEventArgs e)
   {
     IntPtr num = new IntPtr(*(int*) ((byte*) self + 4));
     GCHandle gcHandle = GCHandle.FromIntPtr(num);
     ((DWGdirect.DatabaseServices.LayoutManager) gcHandle.Target).m_pAbortLayoutRename((object) null, e);
   }
-  internal static unsafe void qfl(DWGdirect.DatabaseServices.LayoutManagerReactorImpl* self, DWGdirect.DatabaseServices.LayoutCopiedEventArgs e)
+  internal static unsafe void LayoutManagerReactorImpl_layoutCopied(DWGdirect.DatabaseServices.LayoutManagerReactorImpl* self, DWGdirect.DatabaseServices.LayoutCopiedEventArgs e)
   {
     IntPtr num = new IntPtr(*(int*) ((byte*) self + 4));
     GCHandle gcHandle = GCHandle.FromIntPtr(num);
     ((DWGdirect.DatabaseServices.LayoutManager) gcHandle.Target).m_pLayoutCopied((object) null, e);
   }
-  internal static unsafe void qfm(DWGdirect.DatabaseServices.LayoutManagerReactorImpl* self, DWGdirect.DatabaseServices.LayoutEventArgs e)
+  internal static unsafe void LayoutManagerReactorImpl_layoutCreated(DWGdirect.DatabaseServices.LayoutManagerReactorImpl* self, DWGdirect.DatabaseServices.LayoutEventArgs e)
   {
     IntPtr num1 = new IntPtr(*(int*) ((byte*) self + 4));
     GCHandle gcHandle1 = GCHandle.FromIntPtr(num1);
@@ -67,82 +67,82 @@ unsafe partial class Module1
     GCHandle gcHandle2 = GCHandle.FromIntPtr(num2);
     ((DWGdirect.DatabaseServices.LayoutManager) gcHandle2.Target).m_pLayoutCreated(target, e);
   }
-  internal static unsafe void qfn(DWGdirect.DatabaseServices.LayoutManagerReactorImpl* self, DWGdirect.DatabaseServices.LayoutEventArgs e)
+  internal static unsafe void LayoutManagerReactorImpl_layoutRemoved(DWGdirect.DatabaseServices.LayoutManagerReactorImpl* self, DWGdirect.DatabaseServices.LayoutEventArgs e)
   {
     IntPtr num = new IntPtr(*(int*) ((byte*) self + 4));
     GCHandle gcHandle = GCHandle.FromIntPtr(num);
     ((DWGdirect.DatabaseServices.LayoutManager) gcHandle.Target).m_pLayoutRemoved((object) null, e);
   }
-  internal static unsafe void qfo(DWGdirect.DatabaseServices.LayoutManagerReactorImpl* self, DWGdirect.DatabaseServices.LayoutRenamedEventArgs e)
+  internal static unsafe void LayoutManagerReactorImpl_layoutRenamed(DWGdirect.DatabaseServices.LayoutManagerReactorImpl* self, DWGdirect.DatabaseServices.LayoutRenamedEventArgs e)
   {
     IntPtr num = new IntPtr(*(int*) ((byte*) self + 4));
     GCHandle gcHandle = GCHandle.FromIntPtr(num);
     ((DWGdirect.DatabaseServices.LayoutManager) gcHandle.Target).m_pLayoutRenamed((object) null, e);
   }
-  internal static unsafe void qfp(DWGdirect.DatabaseServices.LayoutManagerReactorImpl* self, EventArgs e)
+  internal static unsafe void LayoutManagerReactorImpl_layoutsReordered(DWGdirect.DatabaseServices.LayoutManagerReactorImpl* self, EventArgs e)
   {
     IntPtr num = new IntPtr(*(int*) ((byte*) self + 4));
     GCHandle gcHandle = GCHandle.FromIntPtr(num);
     ((DWGdirect.DatabaseServices.LayoutManager) gcHandle.Target).m_pLayoutsReordered((object) null, e);
   }
-  internal static unsafe void qfq(DWGdirect.DatabaseServices.LayoutManagerReactorImpl* self, DWGdirect.DatabaseServices.LayoutEventArgs e)
+  internal static unsafe void LayoutManagerReactorImpl_layoutSwitched(DWGdirect.DatabaseServices.LayoutManagerReactorImpl* self, DWGdirect.DatabaseServices.LayoutEventArgs e)
   {
     IntPtr num = new IntPtr(*(int*) ((byte*) self + 4));
     GCHandle gcHandle = GCHandle.FromIntPtr(num);
     ((DWGdirect.DatabaseServices.LayoutManager) gcHandle.Target).m_pLayoutSwitched((object) null, e);
   }
-  internal static unsafe void qfr(DWGdirect.DatabaseServices.LayoutManagerReactorImpl* self, DWGdirect.DatabaseServices.LayoutEventArgs e)
+  internal static unsafe void LayoutManagerReactorImpl_layoutToBeCopied(DWGdirect.DatabaseServices.LayoutManagerReactorImpl* self, DWGdirect.DatabaseServices.LayoutEventArgs e)
   {
     IntPtr num = new IntPtr(*(int*) ((byte*) self + 4));
     GCHandle gcHandle = GCHandle.FromIntPtr(num);
     ((DWGdirect.DatabaseServices.LayoutManager) gcHandle.Target).m_pLayoutToBeCopied((object) null, e);
   }
-  internal static unsafe void qfs(DWGdirect.DatabaseServices.LayoutManagerReactorImpl* self, DWGdirect.DatabaseServices.LayoutEventArgs e)
+  internal static unsafe void LayoutManagerReactorImpl_layoutToBeRemoved(DWGdirect.DatabaseServices.LayoutManagerReactorImpl* self, DWGdirect.DatabaseServices.LayoutEventArgs e)
   {
     IntPtr num = new IntPtr(*(int*) ((byte*) self + 4));
     GCHandle gcHandle = GCHandle.FromIntPtr(num);
     ((DWGdirect.DatabaseServices.LayoutManager) gcHandle.Target).m_pLayoutToBeRemoved((object) null, e);
   }
-  internal static unsafe void qft(DWGdirect.DatabaseServices.LayoutManagerReactorImpl* self, DWGdirect.DatabaseServices.LayoutRenamedEventArgs e)
+  internal static unsafe void LayoutManagerReactorImpl_layoutToBeRenamed(DWGdirect.DatabaseServices.LayoutManagerReactorImpl* self, DWGdirect.DatabaseServices.LayoutRenamedEventArgs e)
   {
     IntPtr num = new IntPtr(*(int*) ((byte*) self + 4));
     GCHandle gcHandle = GCHandle.FromIntPtr(num);
     ((DWGdirect.DatabaseServices.LayoutManager) gcHandle.Target).m_pLayoutToBeRenamed((object) null, e);
   }
-  internal static unsafe DWGdirect.DatabaseServices.LayoutManager qgh(dbi* self)
+  internal static unsafe DWGdirect.DatabaseServices.LayoutManager LayoutManagerRoot_get(LayoutManagerRoot* self)
   {
     GCHandle gcHandle = GCHandle.FromIntPtr(new IntPtr(*(int*) self));
     return (DWGdirect.DatabaseServices.LayoutManager) gcHandle.Target;
   }
-  internal static unsafe DWGdirect.DatabaseServices.LayoutManager qgi(dbi* self)
+  internal static unsafe DWGdirect.DatabaseServices.LayoutManager LayoutManagerRoot_arrow(LayoutManagerRoot* self)
   {
     GCHandle gcHandle = GCHandle.FromIntPtr(new IntPtr(*(int*) self));
     return (DWGdirect.DatabaseServices.LayoutManager) gcHandle.Target;
   }
-  internal static unsafe void qfu(DWGdirect.DatabaseServices.LayoutManagerReactorImpl* self, DWGdirect.DatabaseServices.PlotStyleTableChangedEventArgs e)
+  internal static unsafe void LayoutManagerReactorImpl_plotStyleTableChanged(DWGdirect.DatabaseServices.LayoutManagerReactorImpl* self, DWGdirect.DatabaseServices.PlotStyleTableChangedEventArgs e)
   {
     IntPtr num = new IntPtr(*(int*) ((byte*) self + 4));
     GCHandle gcHandle = GCHandle.FromIntPtr(num);
     ((DWGdirect.DatabaseServices.LayoutManager) gcHandle.Target).m_pPlotStyleTableChanged((object) null, e);
   }
   /// <summary>
-  /// The slot is set to null before qgn runs, so it never holds an uninitialized pointer during the
+  /// The slot is set to null before OdDbLeaderPtr_assign runs, so it never holds an uninitialized pointer during the
   /// assignment. The same two-step pattern is used by the other pointer constructors below.
   /// </summary>
-  internal static unsafe kv* qgk(kv* self, OdRxObjectPtr* pObject)
+  internal static unsafe OdDbLeaderPtr* OdDbLeaderPtr_ctor(OdDbLeaderPtr* self, OdRxObjectPtr* pObject)
   {
     *(OdDbLeader**) self = (OdDbLeader*) 0UL;
-    qgn(self, *(OdRxObject**) pObject);
+    OdDbLeaderPtr_assign(self, *(OdRxObject**) pObject);
     return &*self;
   }
-  internal static unsafe OdDbLeader* qgm(kv* self) => *(OdDbLeader**) self;
+  internal static unsafe OdDbLeader* OdDbLeaderPtr_get(OdDbLeaderPtr* self) => *(OdDbLeader**) self;
   /// <summary>
   /// The shadow type is stored at offset 4 and the map size at offset 8.
   /// </summary>
-  internal static unsafe void qgp(OdGiShadowParameters* self, OdGiShadowParameters.ShadowType typ) => *(OdGiShadowParameters.ShadowType*) ((byte*) self + 4) = typ;
-  internal static unsafe OdGiShadowParameters.ShadowType qgq(OdGiShadowParameters* self) => *(OdGiShadowParameters.ShadowType*) ((byte*) self + 4);
+  internal static unsafe void OdGiShadowParameters_setShadowType(OdGiShadowParameters* self, OdGiShadowParameters.ShadowType typ) => *(OdGiShadowParameters.ShadowType*) ((byte*) self + 4) = typ;
+  internal static unsafe OdGiShadowParameters.ShadowType OdGiShadowParameters_shadowType(OdGiShadowParameters* self) => *(OdGiShadowParameters.ShadowType*) ((byte*) self + 4);
   [return: MarshalAs(UnmanagedType.U1)]
-  internal static unsafe bool qgr(OdGiShadowParameters* self, ushort sz)
+  internal static unsafe bool OdGiShadowParameters_setShadowMapSize(OdGiShadowParameters* self, ushort sz)
   {
     // Accepts only powers of two from 64 to 4096: 64, 128, 256, 512, 1024, 2048 and 4096. Values
     // below 64 wrap around in the ushort subtraction, for example 32 - 64 gives 65504, which is
@@ -153,48 +153,48 @@ unsafe partial class Module1
     *(ushort*) ((byte*) self + 8) = sz;
     return true;
   }
-  internal static unsafe ushort qgs(OdGiShadowParameters* self) => *(ushort*) ((byte*) self + 8);
+  internal static unsafe ushort OdGiShadowParameters_shadowMapSize(OdGiShadowParameters* self) => *(ushort*) ((byte*) self + 8);
   [return: MarshalAs(UnmanagedType.U1)]
-  internal static unsafe bool qgt(OdGiShadowParameters* self, byte soft)
+  internal static unsafe bool OdGiShadowParameters_setShadowMapSoftness(OdGiShadowParameters* self, byte soft)
   {
     *((byte*) self + 10) = soft;
     return true;
   }
-  internal static unsafe byte qgu(OdGiShadowParameters* self) => *((byte*) self + 10);
-  internal static unsafe kt* qgw(kt* self, OdRxObjectPtr* pObject)
+  internal static unsafe byte OdGiShadowParameters_shadowMapSoftness(OdGiShadowParameters* self) => *((byte*) self + 10);
+  internal static unsafe OdDbLightPtr* OdDbLightPtr_ctor(OdDbLightPtr* self, OdRxObjectPtr* pObject)
   {
     *(OdDbLight**) self = (OdDbLight*) 0UL;
-    qgz(self, *(OdRxObject**) pObject);
+    OdDbLightPtr_assign(self, *(OdRxObject**) pObject);
     return &*self;
   }
-  internal static unsafe OdDbLight* qgy(kt* self) => *(OdDbLight**) self;
-  internal static unsafe kf* qhc(kf* self, OdRxObjectPtr* pObject)
+  internal static unsafe OdDbLight* OdDbLightPtr_get(OdDbLightPtr* self) => *(OdDbLight**) self;
+  internal static unsafe OdDb2LineAngularDimensionPtr* OdDb2LineAngularDimensionPtr_ctor(OdDb2LineAngularDimensionPtr* self, OdRxObjectPtr* pObject)
   {
     *(OdDb2LineAngularDimension**) self = (OdDb2LineAngularDimension*) 0UL;
-    qhf(self, *(OdRxObject**) pObject);
+    OdDb2LineAngularDimensionPtr_assign(self, *(OdRxObject**) pObject);
     return &*self;
   }
-  internal static unsafe OdDb2LineAngularDimension* qhe(kf* self) => *(OdDb2LineAngularDimension**) self;
-  internal static unsafe jn* qhi(jn* self, OdRxObjectPtr* pObject)
+  internal static unsafe OdDb2LineAngularDimension* OdDb2LineAngularDimensionPtr_get(OdDb2LineAngularDimensionPtr* self) => *(OdDb2LineAngularDimension**) self;
+  internal static unsafe OdDbLinetypeTableRecordPtr* OdDbLinetypeTableRecordPtr_ctor(OdDbLinetypeTableRecordPtr* self, OdRxObjectPtr* pObject)
   {
     *(OdDbLinetypeTableRecord**) self = (OdDbLinetypeTableRecord*) 0UL;
-    qhl(self, *(OdRxObject**) pObject);
+    OdDbLinetypeTableRecordPtr_assign(self, *(OdRxObject**) pObject);
     return &*self;
   }
-  internal static unsafe OdDbLinetypeTableRecord* qhk(jn* self) => *(OdDbLinetypeTableRecord**) self;
-  internal static unsafe mz* qho(mz* self, OdRxObjectPtr* pObject)
+  internal static unsafe OdDbLinetypeTableRecord* OdDbLinetypeTableRecordPtr_get(OdDbLinetypeTableRecordPtr* self) => *(OdDbLinetypeTableRecord**) self;
+  internal static unsafe OdDbLinkedTableDataPtr* OdDbLinkedTableDataPtr_ctor(OdDbLinkedTableDataPtr* self, OdRxObjectPtr* pObject)
   {
     *(OdDbLinkedTableData**) self = (OdDbLinkedTableData*) 0UL;
-    qhr(self, *(OdRxObject**) pObject);
+    OdDbLinkedTableDataPtr_assign(self, *(OdRxObject**) pObject);
     return &*self;
   }
-  internal static unsafe OdDbLinkedTableData* qhq(mz* self) => *(OdDbLinkedTableData**) self;
+  internal static unsafe OdDbLinkedTableData* OdDbLinkedTableDataPtr_get(OdDbLinkedTableDataPtr* self) => *(OdDbLinkedTableData**) self;
   /// <summary>
   /// A null pObject returns without writing anything. Otherwise the entity pointer slot is cleared.
   /// </summary>
-  internal static unsafe void oqq(hv* pObject)
+  internal static unsafe void OdDbEntityPtr_construct(OdDbEntityPtr* pObject)
   {
-    hv* pointer = pObject;
+    OdDbEntityPtr* pointer = pObject;
     try
     {
       if (pObject == null)
@@ -207,68 +207,68 @@ unsafe partial class Module1
       throw;
     }
   }
-  internal static unsafe OdDbEntity* qig(hv* self) => *(OdDbEntity**) self;
+  internal static unsafe OdDbEntity* OdDbEntityPtr_get(OdDbEntityPtr* self) => *(OdDbEntity**) self;
   /// <summary>
   /// Fills numObjects 4-byte slots from the last one back to the first. For 3 slots, offsets 8, 4
   /// and 0 are written in that order. The zero check is needed because the do-while would otherwise
   /// run once and decrement the count below zero.
   /// </summary>
-  internal static unsafe void oqg(hv* pDestination, uint numObjects, hv* value)
+  internal static unsafe void OdDbEntityPtr_constructRange(OdDbEntityPtr* pDestination, uint numObjects, OdDbEntityPtr* value)
   {
     if (numObjects == 0U)
       return;
-    hv* hvPtr = (hv*) ((byte*) pDestination + numObjects * 4U);
+    OdDbEntityPtr* hvPtr = (OdDbEntityPtr*) ((byte*) pDestination + numObjects * 4U);
     do
     {
       --numObjects;
-      oqq(hvPtr = (hv*) ((byte*) hvPtr - 4), value);
+      OdDbEntityPtr_construct(hvPtr = (OdDbEntityPtr*) ((byte*) hvPtr - 4), value);
     }
     while (numObjects != 0U);
   }
   /// <summary>
-  /// Bit 0 of flags frees the memory after urp has run; with the bit clear, only urp runs. self is
+  /// Bit 0 of flags frees the memory after OdDbLoftOptions_dtor has run; with the bit clear, only OdDbLoftOptions_dtor runs. self is
   /// returned in both cases, so callers must not use the result after freeing.
   /// </summary>
-  internal static unsafe void* qii(OdDbLoftOptions* self, uint flags)
+  internal static unsafe void* OdDbLoftOptions_deletingDtor(OdDbLoftOptions* self, uint flags)
   {
-    urp(self);
+    OdDbLoftOptions_dtor(self);
     if (((uint) flags & 1U) != 0U)
       delete((void*) self);
     return (void*) self;
   }
-  internal static unsafe OdDbLongTransWorkSetIterator* qil(nn* self) => *(OdDbLongTransWorkSetIterator**) self;
-  internal static unsafe no* qim(no* self, OdRxObjectPtr* pObject)
+  internal static unsafe OdDbLongTransWorkSetIterator* OdDbLongTransWorkSetIteratorPtr_get(OdDbLongTransWorkSetIteratorPtr* self) => *(OdDbLongTransWorkSetIterator**) self;
+  internal static unsafe OdDbLongTransactionPtr* OdDbLongTransactionPtr_ctor(OdDbLongTransactionPtr* self, OdRxObjectPtr* pObject)
   {
     *(OdDbLongTransaction**) self = (OdDbLongTransaction*) 0UL;
-    qiq(self, *(OdRxObject**) pObject);
+    OdDbLongTransactionPtr_assign(self, *(OdRxObject**) pObject);
     return &*self;
   }
-  internal static unsafe OdDbLongTransaction* qio(no* self) => *(OdDbLongTransaction**) self;
-  internal static unsafe dfh* qiu(dfh* self, OdRxObjectPtr* pObject)
+  internal static unsafe OdDbLongTransaction* OdDbLongTransactionPtr_get(OdDbLongTransactionPtr* self) => *(OdDbLongTransaction**) self;
+  internal static unsafe OdDbMaterialPtr* OdDbMaterialPtr_ctor(OdDbMaterialPtr* self, OdRxObjectPtr* pObject)
   {
     *(OdDbMaterial**) self = (OdDbMaterial*) 0UL;
-    qix(self, *(OdRxObject**) pObject);
+    OdDbMaterialPtr_assign(self, *(OdRxObject**) pObject);
     return &*self;
   }
-  internal static unsafe OdDbMaterial* qiw(dfh* self) => *(OdDbMaterial**) self;
-  internal static unsafe ny* qja(ny* self, OdRxObjectPtr* pObject)
+  internal static unsafe OdDbMaterial* OdDbMaterialPtr_get(OdDbMaterialPtr* self) => *(OdDbMaterial**) self;
+  internal static unsafe OdDbMentalRayRenderSettingsPtr* OdDbMentalRayRenderSettingsPtr_ctor(OdDbMentalRayRenderSettingsPtr* self, OdRxObjectPtr* pObject)
   {
     *(OdDbMentalRayRenderSettings**) self = (OdDbMentalRayRenderSettings*) 0UL;
-    qjd(self, *(OdRxObject**) pObject);
+    OdDbMentalRayRenderSettingsPtr_assign(self, *(OdRxObject**) pObject);
     return &*self;
   }
-  internal static unsafe OdDbMentalRayRenderSettings* qjc(ny* self) => *(OdDbMentalRayRenderSettings**) self;
+  internal static unsafe OdDbMentalRayRenderSettings* OdDbMentalRayRenderSettingsPtr_get(OdDbMentalRayRenderSettingsPtr* self) => *(OdDbMentalRayRenderSettings**) self;
   /// <summary>
   /// Points the handle at offset 4 to the new extender and zeroes the 8-byte field at offset 8.
   /// </summary>
-  internal static unsafe void qjf(DWGdirect.DatabaseServices.OdMgObjectReactor* self, DWGdirect.DatabaseServices.DBObjectEventExtender eventExt)
+  internal static unsafe void OdMgObjectReactor_ctor(DWGdirect.DatabaseServices.OdMgObjectReactor* self, DWGdirect.DatabaseServices.DBObjectEventExtender eventExt)
   {
     IntPtr num = new IntPtr(*(int*) ((byte*) self + 4));
     GCHandle gcHandle = GCHandle.FromIntPtr(num);
     gcHandle.Target = (object) eventExt;
     *(long*) ((byte*) self + 8) = 0L;
   }
-  internal static unsafe void qjg(DWGdirect.DatabaseServices.OdMgObjectReactor* self, OdDbObject* pObject)
+  internal static unsafe void OdMgObjectReactor_cancelled(DWGdirect.DatabaseServices.OdMgObjectReactor* self, OdDbObject* pObject)
   {
     IntPtr num = new IntPtr(*(int*) ((byte*) self + 4));
     GCHandle gcHandle = GCHandle.FromIntPtr(num);
@@ -277,7 +277,7 @@ unsafe partial class Module1
   /// <summary>
   /// The copied object is the sender; the new copy is the object in the event args.
   /// </summary>
-  internal static unsafe void qjh(DWGdirect.DatabaseServices.OdMgObjectReactor* self, OdDbObject* pObject, OdDbObject* pNewObject)
+  internal static unsafe void OdMgObjectReactor_copied(DWGdirect.DatabaseServices.OdMgObjectReactor* self, OdDbObject* pObject, OdDbObject* pNewObject)
   {
     DWGdirect.DatabaseServices.DBObject sender = (DWGdirect.DatabaseServices.DBObject) DWGdirect.Runtime.RXObject.Create((OdRxObject*) pObject);
     IntPtr num = new IntPtr(*(int*) ((byte*) self + 4));
@@ -287,62 +287,62 @@ unsafe partial class Module1
   /// <summary>
   /// The erasing flag passes through unchanged, so handlers can tell erase from unerase.
   /// </summary>
-  internal static unsafe void qji(DWGdirect.DatabaseServices.OdMgObjectReactor* self, OdDbObject* pObject, [MarshalAs(UnmanagedType.U1)] bool erasing)
+  internal static unsafe void OdMgObjectReactor_erased(DWGdirect.DatabaseServices.OdMgObjectReactor* self, OdDbObject* pObject, [MarshalAs(UnmanagedType.U1)] bool erasing)
   {
     DWGdirect.DatabaseServices.DBObject sender = (DWGdirect.DatabaseServices.DBObject) DWGdirect.Runtime.RXObject.Create((OdRxObject*) pObject);
     IntPtr num = new IntPtr(*(int*) ((byte*) self + 4));
     GCHandle gcHandle = GCHandle.FromIntPtr(num);
     ((DWGdirect.DatabaseServices.DBObjectEventExtender) gcHandle.Target).raise_Erased(sender, new DWGdirect.DatabaseServices.ObjectErasedEventArgs(sender, erasing));
   }
-  internal static unsafe void qjj(DWGdirect.DatabaseServices.OdMgObjectReactor* self, OdDbObject* pObject)
+  internal static unsafe void OdMgObjectReactor_goodbye(DWGdirect.DatabaseServices.OdMgObjectReactor* self, OdDbObject* pObject)
   {
     IntPtr num = new IntPtr(*(int*) ((byte*) self + 4));
     GCHandle gcHandle = GCHandle.FromIntPtr(num);
     ((DWGdirect.DatabaseServices.DBObjectEventExtender) gcHandle.Target).raise_Goodbye((object) DWGdirect.Runtime.RXObject.Create((OdRxObject*) pObject), new EventArgs());
   }
-  internal static unsafe void qjk(DWGdirect.DatabaseServices.OdMgObjectReactor* self, OdDbObject* pObject)
+  internal static unsafe void OdMgObjectReactor_openedForModify(DWGdirect.DatabaseServices.OdMgObjectReactor* self, OdDbObject* pObject)
   {
     IntPtr num = new IntPtr(*(int*) ((byte*) self + 4));
     GCHandle gcHandle = GCHandle.FromIntPtr(num);
     ((DWGdirect.DatabaseServices.DBObjectEventExtender) gcHandle.Target).raise_OpenedForModify((object) DWGdirect.Runtime.RXObject.Create((OdRxObject*) pObject), new EventArgs());
   }
-  internal static unsafe void qjl(DWGdirect.DatabaseServices.OdMgObjectReactor* self, OdDbObject* pObject)
+  internal static unsafe void OdMgObjectReactor_modified(DWGdirect.DatabaseServices.OdMgObjectReactor* self, OdDbObject* pObject)
   {
     IntPtr num = new IntPtr(*(int*) ((byte*) self + 4));
     GCHandle gcHandle = GCHandle.FromIntPtr(num);
     ((DWGdirect.DatabaseServices.DBObjectEventExtender) gcHandle.Target).raise_Modified((object) DWGdirect.Runtime.RXObject.Create((OdRxObject*) pObject), new EventArgs());
   }
-  internal static unsafe void qjm(DWGdirect.DatabaseServices.OdMgObjectReactor* self, OdDbObject* pObject)
+  internal static unsafe void OdMgObjectReactor_modifiedGraphics(DWGdirect.DatabaseServices.OdMgObjectReactor* self, OdDbObject* pObject)
   {
     IntPtr num = new IntPtr(*(int*) ((byte*) self + 4));
     GCHandle gcHandle = GCHandle.FromIntPtr(num);
     ((DWGdirect.DatabaseServices.DBObjectEventExtender) gcHandle.Target).raise_Modified((object) DWGdirect.Runtime.RXObject.Create((OdRxObject*) pObject), new EventArgs());
   }
-  internal static unsafe void qjn(DWGdirect.DatabaseServices.OdMgObjectReactor* self, OdDbObject* pObject, OdDbObject* pSubObj)
+  internal static unsafe void OdMgObjectReactor_subObjModified(DWGdirect.DatabaseServices.OdMgObjectReactor* self, OdDbObject* pObject, OdDbObject* pSubObj)
   {
     IntPtr num = new IntPtr(*(int*) ((byte*) self + 4));
     GCHandle gcHandle = GCHandle.FromIntPtr(num);
     ((DWGdirect.DatabaseServices.DBObjectEventExtender) gcHandle.Target).raise_SubObjectModified((object) DWGdirect.Runtime.RXObject.Create((OdRxObject*) pObject), new DWGdirect.DatabaseServices.ObjectEventArgs((DWGdirect.DatabaseServices.DBObject) DWGdirect.Runtime.RXObject.Create((OdRxObject*) pSubObj)));
   }
-  internal static unsafe void qjo(DWGdirect.DatabaseServices.OdMgObjectReactor* self, OdDbObject* pObject)
+  internal static unsafe void OdMgObjectReactor_modifyUndone(DWGdirect.DatabaseServices.OdMgObjectReactor* self, OdDbObject* pObject)
   {
     IntPtr num = new IntPtr(*(int*) ((byte*) self + 4));
     GCHandle gcHandle = GCHandle.FromIntPtr(num);
     ((DWGdirect.DatabaseServices.DBObjectEventExtender) gcHandle.Target).raise_ModifyUndone((object) DWGdirect.Runtime.RXObject.Create((OdRxObject*) pObject), new EventArgs());
   }
-  internal static unsafe void qjp(DWGdirect.DatabaseServices.OdMgObjectReactor* self, OdDbObject* pObject)
+  internal static unsafe void OdMgObjectReactor_modifiedXData(DWGdirect.DatabaseServices.OdMgObjectReactor* self, OdDbObject* pObject)
   {
     IntPtr num = new IntPtr(*(int*) ((byte*) self + 4));
     GCHandle gcHandle = GCHandle.FromIntPtr(num);
     ((DWGdirect.DatabaseServices.DBObjectEventExtender) gcHandle.Target).raise_ModifiedXData((object) DWGdirect.Runtime.RXObject.Create((OdRxObject*) pObject), new EventArgs());
   }
-  internal static unsafe void qjq(DWGdirect.DatabaseServices.OdMgObjectReactor* self, OdDbObject* pObject)
+  internal static unsafe void OdMgObjectReactor_unappended(DWGdirect.DatabaseServices.OdMgObjectReactor* self, OdDbObject* pObject)
   {
     IntPtr num = new IntPtr(*(int*) ((byte*) self + 4));
     GCHandle gcHandle = GCHandle.FromIntPtr(num);
     ((DWGdirect.DatabaseServices.DBObjectEventExtender) gcHandle.Target).raise_Unappended((object) DWGdirect.Runtime.RXObject.Create((OdRxObject*) pObject), new EventArgs());
   }
-  internal static unsafe void qjr(DWGdirect.DatabaseServices.OdMgObjectReactor* self, OdDbObject* pObject)
+  internal static unsafe void OdMgObjectReactor_reappended(DWGdirect.DatabaseServices.OdMgObjectReactor* self, OdDbObject* pObject)
   {
     IntPtr num = new IntPtr(*(int*) ((byte*) self + 4));
     GCHandle gcHandle = GCHandle.FromIntPtr(num);
@@ -351,7 +351,7 @@ unsafe partial class Module1
   /// <summary>
   /// Only the ObjectId is forwarded, wrapped in a managed ObjectId, and the sender is null.
   /// </summary>
-  internal static unsafe void qjs(
+  internal static unsafe void OdMgObjectReactor_objectClosed(
     DWGdirect.DatabaseServices.OdMgObjectReactor* self,
     OdDbObjectId* objectId)
   {
@@ -361,68 +361,68 @@ unsafe partial class Module1
     ((DWGdirect.DatabaseServices.DBObjectEventExtender) gcHandle.Target).raise_ObjectClosed((object) null, new DWGdirect.DatabaseServices.ObjectClosedEventArgs(objectId1));
   }
   [System.Diagnostics.DebuggerStepThrough]
-  internal static unsafe cit* qjt(cit* self, DWGdirect.DatabaseServices.DBObjectEventExtender t)
+  internal static unsafe DBObjectEventExtenderRoot* DBObjectEventExtenderRoot_assign(DBObjectEventExtenderRoot* self, DWGdirect.DatabaseServices.DBObjectEventExtender t)
   {
-    // Same handle layout as qmt: the first 4 bytes of self hold the GCHandle, and only its Target
+    // Same handle layout as ObjectOverruleRoot_assign: the first 4 bytes of self hold the GCHandle, and only its Target
     // changes.
     GCHandle gcHandle = GCHandle.FromIntPtr(new IntPtr(*(int*) self));
     gcHandle.Target = (object) t;
     return &*self;
   }
-  internal static unsafe DWGdirect.DatabaseServices.DBObjectEventExtender qju(cit* self)
+  internal static unsafe DWGdirect.DatabaseServices.DBObjectEventExtender DBObjectEventExtenderRoot_get(DBObjectEventExtenderRoot* self)
   {
     GCHandle gcHandle = GCHandle.FromIntPtr(new IntPtr(*(int*) self));
     return (DWGdirect.DatabaseServices.DBObjectEventExtender) gcHandle.Target;
   }
-  internal static unsafe lu* qjw(lu* self, OdRxObjectPtr* pObject)
+  internal static unsafe OdDbMInsertBlockPtr* OdDbMInsertBlockPtr_ctor(OdDbMInsertBlockPtr* self, OdRxObjectPtr* pObject)
   {
     *(OdDbMInsertBlock**) self = (OdDbMInsertBlock*) 0UL;
-    qjz(self, *(OdRxObject**) pObject);
+    OdDbMInsertBlockPtr_assign(self, *(OdRxObject**) pObject);
     return &*self;
   }
-  internal static unsafe OdDbMInsertBlock* qjy(lu* self) => *(OdDbMInsertBlock**) self;
-  internal static unsafe kw* qke(kw* self, OdRxObjectPtr* pObject)
+  internal static unsafe OdDbMInsertBlock* OdDbMInsertBlockPtr_get(OdDbMInsertBlockPtr* self) => *(OdDbMInsertBlock**) self;
+  internal static unsafe OdDbMLeaderStylePtr* OdDbMLeaderStylePtr_ctor(OdDbMLeaderStylePtr* self, OdRxObjectPtr* pObject)
   {
     *(OdDbMLeaderStyle**) self = (OdDbMLeaderStyle*) 0UL;
-    qkm(self, *(OdRxObject**) pObject);
+    OdDbMLeaderStylePtr_assign(self, *(OdRxObject**) pObject);
     return &*self;
   }
-  internal static unsafe OdDbMLeaderStyle* qkg(kw* self) => *(OdDbMLeaderStyle**) self;
+  internal static unsafe OdDbMLeaderStyle* OdDbMLeaderStylePtr_get(OdDbMLeaderStylePtr* self) => *(OdDbMLeaderStyle**) self;
   /// <summary>
   /// Starts the wrapper with a null pointer and no object attached.
   /// </summary>
-  internal static unsafe kx* nng(kx* self)
+  internal static unsafe MLeaderUntypedPtr* MLeaderUntypedPtr_ctor(MLeaderUntypedPtr* self)
   {
     *(void**) self = (void*) 0UL;
     return &*self;
   }
-  internal static unsafe ky* qkh(ky* self, OdRxObjectPtr* pObject)
+  internal static unsafe OdDbMLeaderPtr* OdDbMLeaderPtr_ctor(OdDbMLeaderPtr* self, OdRxObjectPtr* pObject)
   {
     *(OdDbMLeader**) self = (OdDbMLeader*) 0UL;
-    qko(self, *(OdRxObject**) pObject);
+    OdDbMLeaderPtr_assign(self, *(OdRxObject**) pObject);
     return &*self;
   }
-  internal static unsafe OdDbMLeader* qkj(ky* self) => *(OdDbMLeader**) self;
-  internal static unsafe OdDbMText* wry(hw* self) => *(OdDbMText**) self;
-  internal static unsafe pc* qkt(pc* self, OdRxObjectPtr* pObject)
+  internal static unsafe OdDbMLeader* OdDbMLeaderPtr_get(OdDbMLeaderPtr* self) => *(OdDbMLeader**) self;
+  internal static unsafe OdDbMText* OdDbMTextPtr_get(OdDbMTextPtr* self) => *(OdDbMText**) self;
+  internal static unsafe OdDbMlinePtr* OdDbMlinePtr_ctor(OdDbMlinePtr* self, OdRxObjectPtr* pObject)
   {
     *(OdDbMline**) self = (OdDbMline*) 0UL;
-    qkw(self, *(OdRxObject**) pObject);
+    OdDbMlinePtr_assign(self, *(OdRxObject**) pObject);
     return &*self;
   }
-  internal static unsafe OdDbMline* qkv(pc* self) => *(OdDbMline**) self;
-  internal static unsafe mn* qkz(mn* self, OdRxObjectPtr* pObject)
+  internal static unsafe OdDbMline* OdDbMlinePtr_get(OdDbMlinePtr* self) => *(OdDbMline**) self;
+  internal static unsafe OdDbMlineStylePtr* OdDbMlineStylePtr_ctor(OdDbMlineStylePtr* self, OdRxObjectPtr* pObject)
   {
     *(OdDbMlineStyle**) self = (OdDbMlineStyle*) 0UL;
-    qlc(self, *(OdRxObject**) pObject);
+    OdDbMlineStylePtr_assign(self, *(OdRxObject**) pObject);
     return &*self;
   }
-  internal static unsafe OdDbMlineStyle* qlb(mn* self) => *(OdDbMlineStyle**) self;
+  internal static unsafe OdDbMlineStyle* OdDbMlineStylePtr_get(OdDbMlineStylePtr* self) => *(OdDbMlineStyle**) self;
   /// <summary>
   /// Copies x, y and z, three doubles at offsets 0, 8 and 16. self is returned so calls can be
   /// chained.
   /// </summary>
-  internal static unsafe OdGeVector3d* qle(OdGeVector3d* self, OdGeVector3d* vect)
+  internal static unsafe OdGeVector3d* OdGeVector3d_assign(OdGeVector3d* self, OdGeVector3d* vect)
   {
     *(double*) self = *(double*) vect;
     *(double*) ((byte*) self + 8) = *(double*) ((byte*) vect + 8);
@@ -433,7 +433,7 @@ unsafe partial class Module1
   /// Computes result = self - point, component by component, and leaves self unchanged. For
   /// example, (5,2,1) - (1,1,1) gives (4,1,0).
   /// </summary>
-  internal static unsafe OdGeVector3d* qlf(OdGePoint3d* self, OdGeVector3d* result, OdGePoint3d* point)
+  internal static unsafe OdGeVector3d* OdGePoint3d_subtract(OdGePoint3d* self, OdGeVector3d* result, OdGePoint3d* point)
   {
     *(double*) result = *(double*) self - *(double*) point;
     *(double*) ((byte*) result + 8) = *(double*) ((byte*) self + 8) - *(double*) ((byte*) point + 8);
@@ -441,44 +441,44 @@ unsafe partial class Module1
     return &*result;
   }
   /// <summary>
-  /// Same deleting-destructor pattern as qii: qli always runs, and bit 0 of flags also frees self.
+  /// Same deleting-destructor pattern as OdDbLoftOptions_deletingDtor: OdDbMTextFragment_dtor always runs, and bit 0 of flags also frees self.
   /// </summary>
-  internal static unsafe void* qlh(OdDbMTextFragment* self, uint flags)
+  internal static unsafe void* OdDbMTextFragment_deletingDtor(OdDbMTextFragment* self, uint flags)
   {
-    qli(self);
+    OdDbMTextFragment_dtor(self);
     if (((uint) flags & 1U) != 0U)
       delete((void*) self);
     return (void*) self;
   }
-  internal static unsafe hw* qkd(hw* self, OdRxObjectPtr* pObject)
+  internal static unsafe OdDbMTextPtr* OdDbMTextPtr_ctor(OdDbMTextPtr* self, OdRxObjectPtr* pObject)
   {
     *(OdDbMText**) self = (OdDbMText*) 0UL;
-    qlm(self, *(OdRxObject**) pObject);
+    OdDbMTextPtr_assign(self, *(OdRxObject**) pObject);
     return &*self;
   }
-  internal static unsafe OdDbObjectContext* qlq(hq* self) => *(OdDbObjectContext**) self;
-  internal static unsafe ow* qlr(ow* self, OdRxObjectPtr* pObject)
+  internal static unsafe OdDbObjectContext* OdDbObjectContextPtr_get(OdDbObjectContextPtr* self) => *(OdDbObjectContext**) self;
+  internal static unsafe OdDbObjectContextCollectionIteratorPtr* OdDbObjectContextCollectionIteratorPtr_ctor(OdDbObjectContextCollectionIteratorPtr* self, OdRxObjectPtr* pObject)
   {
     *(OdDbObjectContextCollectionIterator**) self = (OdDbObjectContextCollectionIterator*) 0UL;
-    qlw(self, *(OdRxObject**) pObject);
+    OdDbObjectContextCollectionIteratorPtr_assign(self, *(OdRxObject**) pObject);
     return &*self;
   }
-  internal static unsafe OdDbObjectContextCollectionIterator* qlt(oy* self) => *(OdDbObjectContextCollectionIterator**) self;
-  internal static unsafe OdDbObjectContext* wsu(hq* self) => *(OdDbObjectContext**) self;
-  internal static unsafe ap* oja(ap* self)
+  internal static unsafe OdDbObjectContextCollectionIterator* OdDbObjectContextCollectionIteratorSlot_get(OdDbObjectContextCollectionIteratorSlot* self) => *(OdDbObjectContextCollectionIterator**) self;
+  internal static unsafe OdDbObjectContext* OdDbObjectContextPtr_arrow(OdDbObjectContextPtr* self) => *(OdDbObjectContext**) self;
+  internal static unsafe ObjectContextUntypedPtr* ObjectContextUntypedPtr_ctor(ObjectContextUntypedPtr* self)
   {
     *(void**) self = (void*) 0UL;
     return &*self;
   }
   /// <summary>
   /// Takes an OdBaseObjectPtr rather than an OdRxObjectPtr, but clears the slot first and assigns
-  /// through qeg in the same way.
+  /// through OdDbLayerTableRecordPtr_assign in the same way.
   /// </summary>
-  internal static unsafe jk* qed(jk* self, OdBaseObjectPtr* pObject)
+  internal static unsafe OdDbLayerTableRecordPtr* OdDbLayerTableRecordPtr_ctor(OdDbLayerTableRecordPtr* self, OdBaseObjectPtr* pObject)
   {
     *(OdDbLayerTableRecord**) self = (OdDbLayerTableRecord*) 0UL;
-    qeg(self, *(OdRxObject**) pObject);
+    OdDbLayerTableRecordPtr_assign(self, *(OdRxObject**) pObject);
     return &*self;
   }
-  internal static unsafe OdDbLayerTableRecord* qly(jk* self) => *(OdDbLayerTableRecord**) self;
+  internal static unsafe OdDbLayerTableRecord* OdDbLayerTableRecordPtr_get(OdDbLayerTableRecordPtr* self) => *(OdDbLayerTableRecord**) self;
 }

@@ -1,5 +1,5 @@
 // Stand-in for the native CAD kernel's display and text styles: a display style is a native
-// object with its settings in fields, copied whole by the assignment (uug); a text style keeps
+// object with its settings in fields, copied whole by the assignment (OdGiDisplayStyle_assign); a text style keeps
 // its track kerning.
 public unsafe partial struct OdGiDisplayStyle
 {
@@ -24,7 +24,7 @@ namespace DWGdirect.Internal
     public static unsafe partial class Module1
     {
         /// <summary>Assigns src's settings to dst and returns dst.</summary>
-        public static OdGiDisplayStyle* uug(OdGiDisplayStyle* dst, OdGiDisplayStyle* src)
+        public static OdGiDisplayStyle* OdGiDisplayStyle_assign(OdGiDisplayStyle* dst, OdGiDisplayStyle* src)
         {
             *dst = *src;
             return dst;

@@ -33,7 +33,7 @@ unsafe partial class Module1
     private const int ShadowParametersSize = 12;
 
     /// <summary>A hotspot wider than the falloff is refused and the light keeps its values.</summary>
-    internal static bool stub_4264(OdDbLight* light, double hotspot, double falloff)
+    internal static bool OdDbLight_setHotspotAndFalloff(OdDbLight* light, double hotspot, double falloff)
     {
         if (hotspot > falloff)
             return false;
@@ -42,13 +42,13 @@ unsafe partial class Module1
         return true;
     }
 
-    internal static OdGiDrawable.DrawableType stub_4267(OdDbLight* light) => Kernel.Get(light, "lightType", OdGiDrawable.DrawableType.kPointLight);
+    internal static OdGiDrawable.DrawableType OdDbLight_lightType(OdDbLight* light) => Kernel.Get(light, "lightType", OdGiDrawable.DrawableType.kPointLight);
 
-    internal static void stub_4268(OdDbLight* light, OdGiDrawable.DrawableType type) => Kernel.Set(light, "lightType", type);
+    internal static void OdDbLight_setLightType(OdDbLight* light, OdGiDrawable.DrawableType type) => Kernel.Set(light, "lightType", type);
 
-    internal static void stub_4270(OdDbLight* light, OdGiLightAttenuation* attenuation) => Kernel.Set(light, "attenuation", *attenuation);
+    internal static void OdDbLight_setLightAttenuation(OdDbLight* light, OdGiLightAttenuation* attenuation) => Kernel.Set(light, "attenuation", *attenuation);
 
-    internal static void stub_4279(OdDbLight* light, OdGiShadowParameters* shadow)
+    internal static void OdDbLight_setShadowParameters(OdDbLight* light, OdGiShadowParameters* shadow)
     {
         Kernel.Free(Kernel.Get(light, "shadow", IntPtr.Zero).ToPointer());
         void* copy = Kernel.Alloc(ShadowParametersSize);

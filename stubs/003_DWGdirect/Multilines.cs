@@ -57,17 +57,17 @@ public unsafe partial struct OdDbMlineStyle
 
 unsafe partial class Module1
 {
-    internal static int stub_5289(OdDbMlineStyle* style) => style->numElements();
+    internal static int OdDbMlineStyle_numElements(OdDbMlineStyle* style) => style->numElements();
 
-    internal static void stub_5291(OdDbMlineStyle* style, int index) => style->removeElementAt(index);
+    internal static void OdDbMlineStyle_removeElementAt(OdDbMlineStyle* style, int index) => style->removeElementAt(index);
 }
 
 namespace DWGdirect.Internal
 {
     public static unsafe partial class Module1
     {
-        public static sbyte srz(OdDbMline* mline) => mline->justification();
+        public static sbyte OdDbMline_justification(OdDbMline* mline) => mline->justification();
 
-        public static void sry(OdDbMline* mline, sbyte justification) => mline->setJustification(justification);
+        public static void OdDbMline_setJustification(OdDbMline* mline, sbyte justification) => mline->setJustification(justification);
     }
 }

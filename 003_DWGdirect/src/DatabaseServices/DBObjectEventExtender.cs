@@ -28,7 +28,7 @@ namespace DWGdirect.DatabaseServices
                 return;
             OdMgObjectReactor* reactor = (OdMgObjectReactor*)global::Module1.@new((uint)sizeof(OdMgObjectReactor));
             reactor->m_eventExt.m_handle = GCHandle.ToIntPtr(GCHandle.Alloc(null)).ToInt32();
-            global::Module1.qjf(reactor, this);
+            global::Module1.OdMgObjectReactor_ctor(reactor, this);
             reactor->m_pObject = m_object.GetImpObj();
             reactor->m_pObject->addReactor(reactor);
             m_pReactor = reactor;

@@ -37,7 +37,7 @@ namespace DWGdirect.DatabaseServices
   /// </summary>
   public virtual unsafe void SetHotspotAndFalloff(double hotspot, double falloff)
   {
-   Module1.stub_4264(GetImpObj(), hotspot, falloff);   
+   Module1.OdDbLight_setHotspotAndFalloff(GetImpObj(), hotspot, falloff);   
   }
   #endregion
 
@@ -48,7 +48,7 @@ namespace DWGdirect.DatabaseServices
   {
    set
    {
-    Module1.stub_4270(GetImpObj(), value.GetImpObj());
+    Module1.OdDbLight_setLightAttenuation(GetImpObj(), value.GetImpObj());
    }
   }
 
@@ -60,13 +60,13 @@ namespace DWGdirect.DatabaseServices
   {
    get
    {
-    return (DWGdirect.GraphicsInterface.DrawableType)Module1.stub_4267(GetImpObj());
+    return (DWGdirect.GraphicsInterface.DrawableType)Module1.OdDbLight_lightType(GetImpObj());
      
    }
 
    set
    {
-    Module1.stub_4268(GetImpObj(), (OdGiDrawable.DrawableType) value);
+    Module1.OdDbLight_setLightType(GetImpObj(), (OdGiDrawable.DrawableType) value);
    }
   }
 
@@ -74,7 +74,7 @@ namespace DWGdirect.DatabaseServices
   {
    set
    {
-    Module1.stub_4279(GetImpObj(), value.GetImpObj());
+    Module1.OdDbLight_setShadowParameters(GetImpObj(), value.GetImpObj());
     
     // Keeps this wrapper alive until the native call returns, so a finalizer cannot free the
     // object mid-call.

@@ -16,9 +16,9 @@ namespace DWGdirect.DatabaseServices
         /// <summary>A new native overrule held once, its handle allocated with no target yet.</summary>
         internal static MgObjectOverrule* Create()
         {
-            var p = (MgObjectOverrule*)Module1.qnp((uint)sizeof(MgObjectOverrule));
-            Module1.qot((dkq*)&p->m_handle);
-            Module1.qmv((dkr*)p);
+            var p = (MgObjectOverrule*)Module1.MgObjectOverrule_operatorNew((uint)sizeof(MgObjectOverrule));
+            Module1.ObjectOverruleRoot_ctor((ObjectOverruleRoot*)&p->m_handle);
+            Module1.MgObjectOverruleImpl_addRef((MgObjectOverruleImpl*)p);
             return p;
         }
     }
@@ -33,9 +33,9 @@ namespace DWGdirect.DatabaseServices
 
         internal static MgPropertiesOverrule* Create()
         {
-            var p = (MgPropertiesOverrule*)Module1.qnu((uint)sizeof(MgPropertiesOverrule));
-            Module1.qou((dku*)&p->m_handle);
-            Module1.qnj((dkv*)p);
+            var p = (MgPropertiesOverrule*)Module1.MgPropertiesOverrule_operatorNew((uint)sizeof(MgPropertiesOverrule));
+            Module1.PropertiesOverruleRoot_ctor((PropertiesOverruleRoot*)&p->m_handle);
+            Module1.MgPropertiesOverruleImpl_addRef((MgPropertiesOverruleImpl*)p);
             return p;
         }
     }
@@ -50,9 +50,9 @@ namespace DWGdirect.DatabaseServices
 
         internal static MgOsnapOverrule* Create()
         {
-            var p = (MgOsnapOverrule*)Module1.qpt((uint)sizeof(MgOsnapOverrule));
-            Module1.qqi((dmb*)&p->m_handle);
-            Module1.qpn((dmc*)p);
+            var p = (MgOsnapOverrule*)Module1.MgOsnapOverrule_operatorNew((uint)sizeof(MgOsnapOverrule));
+            Module1.OsnapOverruleRoot_ctor((OsnapOverruleRoot*)&p->m_handle);
+            Module1.MgOsnapOverruleImpl_addRef((MgOsnapOverruleImpl*)p);
             return p;
         }
     }

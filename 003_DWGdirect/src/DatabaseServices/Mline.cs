@@ -22,10 +22,10 @@ namespace DWGdirect.DatabaseServices
 
     public unsafe MlineJustification Justification
     {
-      get { return (MlineJustification)Internal.Module1.srz( GetImpObj() ); }
+      get { return (MlineJustification)Internal.Module1.OdDbMline_justification( GetImpObj() ); }
       // The value is narrowed to sbyte before it reaches native code, so only enum values from
       // -128 to 127 pass through unchanged.
-      set { Internal.Module1.sry( GetImpObj(), (sbyte)value ); }
+      set { Internal.Module1.OdDbMline_setJustification( GetImpObj(), (sbyte)value ); }
     }
   }
 }

@@ -63,7 +63,7 @@ namespace DWGdirect.DatabaseServices
     {
       // Removal shifts later elements down in the native list, which invalidates any enumerator
       // that is open at the time.
-      Module1.stub_5291(this.m_style.GetImpObj(), index);
+      Module1.OdDbMlineStyle_removeElementAt(this.m_style.GetImpObj(), index);
       // Keeps the collection alive until the native removal returns.
       GC.KeepAlive(this);
     }
@@ -72,7 +72,7 @@ namespace DWGdirect.DatabaseServices
     {
       get
       {
-        return Module1.stub_5289(this.m_style.GetImpObj());
+        return Module1.OdDbMlineStyle_numElements(this.m_style.GetImpObj());
       }
     }
 

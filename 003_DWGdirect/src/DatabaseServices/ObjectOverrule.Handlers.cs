@@ -11,7 +11,7 @@ namespace DWGdirect.DatabaseServices
   /// </summary>
   protected unsafe ObjectOverrule() : this(new IntPtr(MgObjectOverrule.Create()), true)
   {
-   Module1.qmt((dkq*)((byte*)GetImpObj() + 20), this);
+   Module1.ObjectOverruleRoot_assign((ObjectOverruleRoot*)((byte*)GetImpObj() + 20), this);
   }
 
   /// <summary>
@@ -19,17 +19,17 @@ namespace DWGdirect.DatabaseServices
   /// </summary>
   public virtual unsafe void Open(DBObject dbObject, OpenMode mode)
   {
-   Runtime.Interop.Check((int)Module1.qme((MgObjectOverrule*)GetImpObj(), dbObject.GetImpObj(), (OdDb.OpenMode)mode));
+   Runtime.Interop.Check((int)Module1.MgObjectOverrule_baseOpen((MgObjectOverrule*)GetImpObj(), dbObject.GetImpObj(), (OdDb.OpenMode)mode));
   }
 
   public virtual unsafe void Close(DBObject dbObject)
   {
-   Runtime.Interop.Check((int)Module1.qmf((MgObjectOverrule*)GetImpObj(), dbObject.GetImpObj()));
+   Runtime.Interop.Check((int)Module1.MgObjectOverrule_baseClose((MgObjectOverrule*)GetImpObj(), dbObject.GetImpObj()));
   }
 
   public virtual unsafe void Erase(DBObject dbObject, bool erasing)
   {
-   Runtime.Interop.Check((int)Module1.qmg((MgObjectOverrule*)GetImpObj(), dbObject.GetImpObj(), erasing));
+   Runtime.Interop.Check((int)Module1.MgObjectOverrule_baseErase((MgObjectOverrule*)GetImpObj(), dbObject.GetImpObj(), erasing));
   }
 
   /// <summary>
@@ -38,9 +38,9 @@ namespace DWGdirect.DatabaseServices
   protected override unsafe void DeleteUnmanagedObject()
   {
    var p = (MgObjectOverrule*)GetImpObj();
-   Module1.qoo((dkq*)&p->m_handle);
-   Module1.qob(p);
-   Module1.qnq(p);
+   Module1.ObjectOverruleRoot_dtor((ObjectOverruleRoot*)&p->m_handle);
+   Module1.MgObjectOverrule_dtor(p);
+   Module1.MgObjectOverrule_operatorDelete(p);
   }
  }
 }

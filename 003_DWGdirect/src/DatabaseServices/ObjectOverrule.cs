@@ -46,7 +46,7 @@ namespace DWGdirect.DatabaseServices
   /// </summary>
   public sealed override unsafe void SetIdFilter(ObjectId[] ids)
   {
-   Module1.stub_4964(GetImpObj(), ids);
+   Module1.OdDbObjectOverrule_setIdFilter(GetImpObj(), ids);
   }
 
   /// <summary>

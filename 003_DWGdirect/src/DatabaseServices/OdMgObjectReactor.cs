@@ -10,37 +10,37 @@ namespace DWGdirect.DatabaseServices
     [StructLayout(LayoutKind.Explicit, Size = 16)]
     public unsafe struct OdMgObjectReactor
     {
-        [FieldOffset(4)] internal cit m_eventExt;
+        [FieldOffset(4)] internal DBObjectEventExtenderRoot m_eventExt;
         [FieldOffset(8)] internal OdDbObject* m_pObject;
 
         internal void copied(OdDbObject* pObject, OdDbObject* pNewObject)
         {
             fixed (OdMgObjectReactor* self = &this)
-                global::Module1.qjh(self, pObject, pNewObject);
+                global::Module1.OdMgObjectReactor_copied(self, pObject, pNewObject);
         }
 
         internal void erased(OdDbObject* pObject, bool erasing)
         {
             fixed (OdMgObjectReactor* self = &this)
-                global::Module1.qji(self, pObject, erasing);
+                global::Module1.OdMgObjectReactor_erased(self, pObject, erasing);
         }
 
         internal void openedForModify(OdDbObject* pObject)
         {
             fixed (OdMgObjectReactor* self = &this)
-                global::Module1.qjk(self, pObject);
+                global::Module1.OdMgObjectReactor_openedForModify(self, pObject);
         }
 
         internal void modified(OdDbObject* pObject)
         {
             fixed (OdMgObjectReactor* self = &this)
-                global::Module1.qjl(self, pObject);
+                global::Module1.OdMgObjectReactor_modified(self, pObject);
         }
 
         internal void objectClosed(OdDbObjectId* objectId)
         {
             fixed (OdMgObjectReactor* self = &this)
-                global::Module1.qjs(self, objectId);
+                global::Module1.OdMgObjectReactor_objectClosed(self, objectId);
         }
     }
 }

@@ -11,7 +11,7 @@ namespace DWGdirect.DatabaseServices
   /// </summary>
   protected unsafe OsnapOverrule() : this(new IntPtr(MgOsnapOverrule.Create()), true)
   {
-   Module1.qpl((dmb*)((byte*)GetImpObj() + 20), this);
+   Module1.OsnapOverruleRoot_assign((OsnapOverruleRoot*)((byte*)GetImpObj() + 20), this);
   }
 
   /// <summary>
@@ -21,15 +21,15 @@ namespace DWGdirect.DatabaseServices
   public virtual unsafe void GetObjectSnapPoints(Entity entity, ObjectSnapModes snapMode, IntPtr gsSelectionMark, Point3d pickPoint, Point3d lastPoint, Matrix3d viewTransform, Point3dCollection snapPoints, IntegerCollection geometryIds)
   {
    OdGePoint3d pick = pickPoint.ToNative(), last = lastPoint.ToNative();
-   Runtime.Interop.Check((int)Module1.qpd((MgOsnapOverrule*)GetImpObj(), entity.GetImpObj(), (OdDb.OsnapMode)snapMode, gsSelectionMark.ToInt32(),
-    &pick, &last, (OdGeMatrix3d*)&viewTransform, (er*)snapPoints.UnmanagedObject.ToPointer()));
+   Runtime.Interop.Check((int)Module1.MgOsnapOverrule_baseGetObjectSnapPoints((MgOsnapOverrule*)GetImpObj(), entity.GetImpObj(), (OdDb.OsnapMode)snapMode, gsSelectionMark.ToInt32(),
+    &pick, &last, (OdGeMatrix3d*)&viewTransform, (OdGePoint3dArray*)snapPoints.UnmanagedObject.ToPointer()));
   }
 
   public virtual unsafe void GetObjectSnapPoints(Entity entity, ObjectSnapModes snapMode, IntPtr gsSelectionMark, Point3d pickPoint, Point3d lastPoint, Matrix3d viewTransform, Point3dCollection snapPoints, IntegerCollection geometryIds, Matrix3d insertionMat)
   {
    OdGePoint3d pick = pickPoint.ToNative(), last = lastPoint.ToNative();
-   Runtime.Interop.Check((int)Module1.qpd((MgOsnapOverrule*)GetImpObj(), entity.GetImpObj(), (OdDb.OsnapMode)snapMode, gsSelectionMark.ToInt32(),
-    &pick, &last, (OdGeMatrix3d*)&viewTransform, (er*)snapPoints.UnmanagedObject.ToPointer(), (OdGeMatrix3d*)&insertionMat));
+   Runtime.Interop.Check((int)Module1.MgOsnapOverrule_baseGetObjectSnapPoints((MgOsnapOverrule*)GetImpObj(), entity.GetImpObj(), (OdDb.OsnapMode)snapMode, gsSelectionMark.ToInt32(),
+    &pick, &last, (OdGeMatrix3d*)&viewTransform, (OdGePoint3dArray*)snapPoints.UnmanagedObject.ToPointer(), (OdGeMatrix3d*)&insertionMat));
   }
 
   /// <summary>
@@ -38,9 +38,9 @@ namespace DWGdirect.DatabaseServices
   protected override unsafe void DeleteUnmanagedObject()
   {
    var p = (MgOsnapOverrule*)GetImpObj();
-   Module1.qqg((dmb*)&p->m_handle);
-   Module1.qqa(p);
-   Module1.qpu(p);
+   Module1.OsnapOverruleRoot_dtor((OsnapOverruleRoot*)&p->m_handle);
+   Module1.MgOsnapOverrule_dtor(p);
+   Module1.MgOsnapOverrule_operatorDelete(p);
   }
  }
 }

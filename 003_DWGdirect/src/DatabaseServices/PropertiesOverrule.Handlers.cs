@@ -9,7 +9,7 @@ namespace DWGdirect.DatabaseServices
   /// </summary>
   protected unsafe PropertiesOverrule() : this(new IntPtr(MgPropertiesOverrule.Create()), true)
   {
-   Module1.qnh((dku*)((byte*)GetImpObj() + 20), this);
+   Module1.PropertiesOverruleRoot_assign((PropertiesOverruleRoot*)((byte*)GetImpObj() + 20), this);
   }
 
   /// <summary>
@@ -18,9 +18,9 @@ namespace DWGdirect.DatabaseServices
   protected override unsafe void DeleteUnmanagedObject()
   {
    var p = (MgPropertiesOverrule*)GetImpObj();
-   Module1.qoq((dku*)&p->m_handle);
-   Module1.qoe(p);
-   Module1.qnv(p);
+   Module1.PropertiesOverruleRoot_dtor((PropertiesOverruleRoot*)&p->m_handle);
+   Module1.MgPropertiesOverrule_dtor(p);
+   Module1.MgPropertiesOverrule_operatorDelete(p);
   }
  }
 }

@@ -24,7 +24,7 @@ namespace DWGdirect.GraphicsInterface
       DisplayStyle copy = new DisplayStyle();
       unsafe
       {
-        Internal.Module1.uug(copy.GetImpObj(),
+        Internal.Module1.OdGiDisplayStyle_assign(copy.GetImpObj(),
                       this.GetImpObj());
       }
       return copy;
@@ -60,7 +60,7 @@ namespace DWGdirect.GraphicsInterface
     {
       unsafe
       {
-        Internal.Module1.uug(GetImpObj(),
+        Internal.Module1.OdGiDisplayStyle_assign(GetImpObj(),
                       style.GetImpObj());
       }
     }
