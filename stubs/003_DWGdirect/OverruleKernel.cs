@@ -1,5 +1,5 @@
 // Stands in for the native CAD kernel's overrule side: the base overrule classes and the
-// short-named native helper types over the program's own MgObjectOverrule, MgPropertiesOverrule
+// native helper types over the program's own MgObjectOverrule, MgPropertiesOverrule
 // and MgOsnapOverrule, and the kernel functions that Module1 calls for them.
 public partial struct OdRxOverrule { }
 public partial struct MgObjectOverruleBase { }

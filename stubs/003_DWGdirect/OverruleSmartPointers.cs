@@ -1,5 +1,5 @@
 // Stands in for the native CAD kernel's smart pointers, array buffers and small helper types that
-// Module1's helpers (Module1.3.cs) name, and the kernel functions those helpers call.
+// Module1's helpers (Module1.OrdinateDimensionToViewTable.cs) name, and the kernel functions those helpers call.
 public partial struct OdGeVector3dArray { public struct Buffer { } }
 public partial struct OdDbTypedIdArray { public struct Buffer { } }
 public partial struct OdCharPtrArray { public struct Buffer { } }

@@ -1,5 +1,5 @@
 // Stand-in for the native CAD kernel: the smart pointers, handle slots and destructors that
-// Module1.2 works with. A smart pointer is one pointer slot; assigning an object stores its pointer.
+// Module1.LayoutToObjectContext.cs works with. A smart pointer is one pointer slot; assigning an object stores its pointer.
 using System;
 
 public enum OdRxObjMod
@@ -10,7 +10,7 @@ public enum OdRxObjMod
 public unsafe struct OdRxObjectPtr { public OdRxObject* m_pObject; }
 public unsafe struct OdBaseObjectPtr { public OdRxObject* m_pObject; }
 
-// Pointer slots of one native class each (named as Module1.2 names them).
+// Pointer slots of one native class each (named as Module1.LayoutToObjectContext.cs names them).
 public unsafe struct LayoutManagerReactorImplPtr { public void* m_pObject; }
 public unsafe struct OdDbLeaderPtr { public void* m_pObject; }
 public unsafe struct OdDbLightPtr { public void* m_pObject; }
