@@ -1,23 +1,5 @@
 using System;
-using System.ComponentModel.Design;
-using System.Data.OleDb;
-using System.Diagnostics;
-using System.Drawing.Design;
-using System.Drawing.Drawing2D;
-using System.Drawing.Imaging;
-using System.Drawing.Printing;
-using System.Drawing.Text;
-using System.IO;
-using System.Net.Mail;
-using System.Runtime.CompilerServices;
 using System.Runtime.InteropServices;
-using System.Security.Permissions;
-using System.Security.Principal;
-using System.Timers;
-using _Pointer = System.UIntPtr;
-using __int32 = System.Int32;
-using __int64 = System.Int64;
-using Microsoft.VisualC;
 
 unsafe partial class Module1
 {
@@ -27,7 +9,7 @@ unsafe partial class Module1
   internal static unsafe LayoutManagerReactorImplPtr* LayoutManagerReactorImplPtr_ctor(LayoutManagerReactorImplPtr* self, DWGdirect.DatabaseServices.LayoutManagerReactorImpl* pObject, OdRxObjMod objMod)
   {
     *(DWGdirect.DatabaseServices.LayoutManagerReactorImpl**) self = pObject;
-    return &*self;
+    return self;
   }
   /// <summary>
   /// The GCHandle for the owning LayoutManager is read from offset 4 of the reactor. These
@@ -35,79 +17,65 @@ unsafe partial class Module1
   /// </summary>
   internal static unsafe void LayoutManagerReactorImpl_abortLayoutCopied(DWGdirect.DatabaseServices.LayoutManagerReactorImpl* self, DWGdirect.DatabaseServices.LayoutEventArgs e)
   {
-    IntPtr num = new IntPtr(*(int*) ((byte*) self + 4));
-    GCHandle gcHandle = GCHandle.FromIntPtr(num);
-    ((DWGdirect.DatabaseServices.LayoutManager) gcHandle.Target).m_pAbortLayoutCopied((object) null, e);
+    GCHandle gcHandle = GCHandle.FromIntPtr(new IntPtr(*(int*) ((byte*) self + 4)));
+    ((DWGdirect.DatabaseServices.LayoutManager) gcHandle.Target).m_pAbortLayoutCopied(null, e);
   }
   internal static unsafe void LayoutManagerReactorImpl_abortLayoutRemoved(DWGdirect.DatabaseServices.LayoutManagerReactorImpl* self, DWGdirect.DatabaseServices.LayoutEventArgs e)
   {
-    IntPtr num = new IntPtr(*(int*) ((byte*) self + 4));
-    GCHandle gcHandle = GCHandle.FromIntPtr(num);
-    ((DWGdirect.DatabaseServices.LayoutManager) gcHandle.Target).m_pAbortLayoutRemoved((object) null, e);
+    GCHandle gcHandle = GCHandle.FromIntPtr(new IntPtr(*(int*) ((byte*) self + 4)));
+    ((DWGdirect.DatabaseServices.LayoutManager) gcHandle.Target).m_pAbortLayoutRemoved(null, e);
   }
   internal static unsafe void LayoutManagerReactorImpl_abortLayoutRename(DWGdirect.DatabaseServices.LayoutManagerReactorImpl* self, DWGdirect.DatabaseServices.LayoutRenamedEventArgs e)
   {
-    IntPtr num = new IntPtr(*(int*) ((byte*) self + 4));
-    GCHandle gcHandle = GCHandle.FromIntPtr(num);
-    ((DWGdirect.DatabaseServices.LayoutManager) gcHandle.Target).m_pAbortLayoutRename((object) null, e);
+    GCHandle gcHandle = GCHandle.FromIntPtr(new IntPtr(*(int*) ((byte*) self + 4)));
+    ((DWGdirect.DatabaseServices.LayoutManager) gcHandle.Target).m_pAbortLayoutRename(null, e);
   }
   internal static unsafe void LayoutManagerReactorImpl_layoutCopied(DWGdirect.DatabaseServices.LayoutManagerReactorImpl* self, DWGdirect.DatabaseServices.LayoutCopiedEventArgs e)
   {
-    IntPtr num = new IntPtr(*(int*) ((byte*) self + 4));
-    GCHandle gcHandle = GCHandle.FromIntPtr(num);
-    ((DWGdirect.DatabaseServices.LayoutManager) gcHandle.Target).m_pLayoutCopied((object) null, e);
+    GCHandle gcHandle = GCHandle.FromIntPtr(new IntPtr(*(int*) ((byte*) self + 4)));
+    ((DWGdirect.DatabaseServices.LayoutManager) gcHandle.Target).m_pLayoutCopied(null, e);
   }
   internal static unsafe void LayoutManagerReactorImpl_layoutCreated(DWGdirect.DatabaseServices.LayoutManagerReactorImpl* self, DWGdirect.DatabaseServices.LayoutEventArgs e)
   {
-    IntPtr num1 = new IntPtr(*(int*) ((byte*) self + 4));
-    GCHandle gcHandle1 = GCHandle.FromIntPtr(num1);
+    GCHandle gcHandle = GCHandle.FromIntPtr(new IntPtr(*(int*) ((byte*) self + 4)));
     // Unlike the other layout forwarders, this one passes the LayoutManager itself as the sender.
-    DWGdirect.DatabaseServices.LayoutManager target = (DWGdirect.DatabaseServices.LayoutManager) gcHandle1.Target;
-    IntPtr num2 = new IntPtr(*(int*) ((byte*) self + 4));
-    GCHandle gcHandle2 = GCHandle.FromIntPtr(num2);
-    ((DWGdirect.DatabaseServices.LayoutManager) gcHandle2.Target).m_pLayoutCreated(target, e);
+    DWGdirect.DatabaseServices.LayoutManager target = (DWGdirect.DatabaseServices.LayoutManager) gcHandle.Target;
+    target.m_pLayoutCreated(target, e);
   }
   internal static unsafe void LayoutManagerReactorImpl_layoutRemoved(DWGdirect.DatabaseServices.LayoutManagerReactorImpl* self, DWGdirect.DatabaseServices.LayoutEventArgs e)
   {
-    IntPtr num = new IntPtr(*(int*) ((byte*) self + 4));
-    GCHandle gcHandle = GCHandle.FromIntPtr(num);
-    ((DWGdirect.DatabaseServices.LayoutManager) gcHandle.Target).m_pLayoutRemoved((object) null, e);
+    GCHandle gcHandle = GCHandle.FromIntPtr(new IntPtr(*(int*) ((byte*) self + 4)));
+    ((DWGdirect.DatabaseServices.LayoutManager) gcHandle.Target).m_pLayoutRemoved(null, e);
   }
   internal static unsafe void LayoutManagerReactorImpl_layoutRenamed(DWGdirect.DatabaseServices.LayoutManagerReactorImpl* self, DWGdirect.DatabaseServices.LayoutRenamedEventArgs e)
   {
-    IntPtr num = new IntPtr(*(int*) ((byte*) self + 4));
-    GCHandle gcHandle = GCHandle.FromIntPtr(num);
-    ((DWGdirect.DatabaseServices.LayoutManager) gcHandle.Target).m_pLayoutRenamed((object) null, e);
+    GCHandle gcHandle = GCHandle.FromIntPtr(new IntPtr(*(int*) ((byte*) self + 4)));
+    ((DWGdirect.DatabaseServices.LayoutManager) gcHandle.Target).m_pLayoutRenamed(null, e);
   }
   internal static unsafe void LayoutManagerReactorImpl_layoutsReordered(DWGdirect.DatabaseServices.LayoutManagerReactorImpl* self, EventArgs e)
   {
-    IntPtr num = new IntPtr(*(int*) ((byte*) self + 4));
-    GCHandle gcHandle = GCHandle.FromIntPtr(num);
-    ((DWGdirect.DatabaseServices.LayoutManager) gcHandle.Target).m_pLayoutsReordered((object) null, e);
+    GCHandle gcHandle = GCHandle.FromIntPtr(new IntPtr(*(int*) ((byte*) self + 4)));
+    ((DWGdirect.DatabaseServices.LayoutManager) gcHandle.Target).m_pLayoutsReordered(null, e);
   }
   internal static unsafe void LayoutManagerReactorImpl_layoutSwitched(DWGdirect.DatabaseServices.LayoutManagerReactorImpl* self, DWGdirect.DatabaseServices.LayoutEventArgs e)
   {
-    IntPtr num = new IntPtr(*(int*) ((byte*) self + 4));
-    GCHandle gcHandle = GCHandle.FromIntPtr(num);
-    ((DWGdirect.DatabaseServices.LayoutManager) gcHandle.Target).m_pLayoutSwitched((object) null, e);
+    GCHandle gcHandle = GCHandle.FromIntPtr(new IntPtr(*(int*) ((byte*) self + 4)));
+    ((DWGdirect.DatabaseServices.LayoutManager) gcHandle.Target).m_pLayoutSwitched(null, e);
   }
   internal static unsafe void LayoutManagerReactorImpl_layoutToBeCopied(DWGdirect.DatabaseServices.LayoutManagerReactorImpl* self, DWGdirect.DatabaseServices.LayoutEventArgs e)
   {
-    IntPtr num = new IntPtr(*(int*) ((byte*) self + 4));
-    GCHandle gcHandle = GCHandle.FromIntPtr(num);
-    ((DWGdirect.DatabaseServices.LayoutManager) gcHandle.Target).m_pLayoutToBeCopied((object) null, e);
+    GCHandle gcHandle = GCHandle.FromIntPtr(new IntPtr(*(int*) ((byte*) self + 4)));
+    ((DWGdirect.DatabaseServices.LayoutManager) gcHandle.Target).m_pLayoutToBeCopied(null, e);
   }
   internal static unsafe void LayoutManagerReactorImpl_layoutToBeRemoved(DWGdirect.DatabaseServices.LayoutManagerReactorImpl* self, DWGdirect.DatabaseServices.LayoutEventArgs e)
   {
-    IntPtr num = new IntPtr(*(int*) ((byte*) self + 4));
-    GCHandle gcHandle = GCHandle.FromIntPtr(num);
-    ((DWGdirect.DatabaseServices.LayoutManager) gcHandle.Target).m_pLayoutToBeRemoved((object) null, e);
+    GCHandle gcHandle = GCHandle.FromIntPtr(new IntPtr(*(int*) ((byte*) self + 4)));
+    ((DWGdirect.DatabaseServices.LayoutManager) gcHandle.Target).m_pLayoutToBeRemoved(null, e);
   }
   internal static unsafe void LayoutManagerReactorImpl_layoutToBeRenamed(DWGdirect.DatabaseServices.LayoutManagerReactorImpl* self, DWGdirect.DatabaseServices.LayoutRenamedEventArgs e)
   {
-    IntPtr num = new IntPtr(*(int*) ((byte*) self + 4));
-    GCHandle gcHandle = GCHandle.FromIntPtr(num);
-    ((DWGdirect.DatabaseServices.LayoutManager) gcHandle.Target).m_pLayoutToBeRenamed((object) null, e);
+    GCHandle gcHandle = GCHandle.FromIntPtr(new IntPtr(*(int*) ((byte*) self + 4)));
+    ((DWGdirect.DatabaseServices.LayoutManager) gcHandle.Target).m_pLayoutToBeRenamed(null, e);
   }
   internal static unsafe DWGdirect.DatabaseServices.LayoutManager LayoutManagerRoot_get(LayoutManagerRoot* self)
   {
@@ -121,9 +89,8 @@ unsafe partial class Module1
   }
   internal static unsafe void LayoutManagerReactorImpl_plotStyleTableChanged(DWGdirect.DatabaseServices.LayoutManagerReactorImpl* self, DWGdirect.DatabaseServices.PlotStyleTableChangedEventArgs e)
   {
-    IntPtr num = new IntPtr(*(int*) ((byte*) self + 4));
-    GCHandle gcHandle = GCHandle.FromIntPtr(num);
-    ((DWGdirect.DatabaseServices.LayoutManager) gcHandle.Target).m_pPlotStyleTableChanged((object) null, e);
+    GCHandle gcHandle = GCHandle.FromIntPtr(new IntPtr(*(int*) ((byte*) self + 4)));
+    ((DWGdirect.DatabaseServices.LayoutManager) gcHandle.Target).m_pPlotStyleTableChanged(null, e);
   }
   /// <summary>
   /// The slot is set to null before OdDbLeaderPtr_assign runs, so it never holds an uninitialized pointer during the
@@ -131,9 +98,9 @@ unsafe partial class Module1
   /// </summary>
   internal static unsafe OdDbLeaderPtr* OdDbLeaderPtr_ctor(OdDbLeaderPtr* self, OdRxObjectPtr* pObject)
   {
-    *(OdDbLeader**) self = (OdDbLeader*) 0UL;
+    *(OdDbLeader**) self = null;
     OdDbLeaderPtr_assign(self, *(OdRxObject**) pObject);
-    return &*self;
+    return self;
   }
   internal static unsafe OdDbLeader* OdDbLeaderPtr_get(OdDbLeaderPtr* self) => *(OdDbLeader**) self;
   /// <summary>
@@ -163,30 +130,30 @@ unsafe partial class Module1
   internal static unsafe byte OdGiShadowParameters_shadowMapSoftness(OdGiShadowParameters* self) => *((byte*) self + 10);
   internal static unsafe OdDbLightPtr* OdDbLightPtr_ctor(OdDbLightPtr* self, OdRxObjectPtr* pObject)
   {
-    *(OdDbLight**) self = (OdDbLight*) 0UL;
+    *(OdDbLight**) self = null;
     OdDbLightPtr_assign(self, *(OdRxObject**) pObject);
-    return &*self;
+    return self;
   }
   internal static unsafe OdDbLight* OdDbLightPtr_get(OdDbLightPtr* self) => *(OdDbLight**) self;
   internal static unsafe OdDb2LineAngularDimensionPtr* OdDb2LineAngularDimensionPtr_ctor(OdDb2LineAngularDimensionPtr* self, OdRxObjectPtr* pObject)
   {
-    *(OdDb2LineAngularDimension**) self = (OdDb2LineAngularDimension*) 0UL;
+    *(OdDb2LineAngularDimension**) self = null;
     OdDb2LineAngularDimensionPtr_assign(self, *(OdRxObject**) pObject);
-    return &*self;
+    return self;
   }
   internal static unsafe OdDb2LineAngularDimension* OdDb2LineAngularDimensionPtr_get(OdDb2LineAngularDimensionPtr* self) => *(OdDb2LineAngularDimension**) self;
   internal static unsafe OdDbLinetypeTableRecordPtr* OdDbLinetypeTableRecordPtr_ctor(OdDbLinetypeTableRecordPtr* self, OdRxObjectPtr* pObject)
   {
-    *(OdDbLinetypeTableRecord**) self = (OdDbLinetypeTableRecord*) 0UL;
+    *(OdDbLinetypeTableRecord**) self = null;
     OdDbLinetypeTableRecordPtr_assign(self, *(OdRxObject**) pObject);
-    return &*self;
+    return self;
   }
   internal static unsafe OdDbLinetypeTableRecord* OdDbLinetypeTableRecordPtr_get(OdDbLinetypeTableRecordPtr* self) => *(OdDbLinetypeTableRecord**) self;
   internal static unsafe OdDbLinkedTableDataPtr* OdDbLinkedTableDataPtr_ctor(OdDbLinkedTableDataPtr* self, OdRxObjectPtr* pObject)
   {
-    *(OdDbLinkedTableData**) self = (OdDbLinkedTableData*) 0UL;
+    *(OdDbLinkedTableData**) self = null;
     OdDbLinkedTableDataPtr_assign(self, *(OdRxObject**) pObject);
-    return &*self;
+    return self;
   }
   internal static unsafe OdDbLinkedTableData* OdDbLinkedTableDataPtr_get(OdDbLinkedTableDataPtr* self) => *(OdDbLinkedTableData**) self;
   /// <summary>
@@ -199,7 +166,7 @@ unsafe partial class Module1
     {
       if (pObject == null)
         return;
-      *(OdDbEntity**) pObject = (OdDbEntity*) 0UL;
+      *(OdDbEntity**) pObject = null;
     }
     catch
     {
@@ -232,30 +199,30 @@ unsafe partial class Module1
   internal static unsafe void* OdDbLoftOptions_deletingDtor(OdDbLoftOptions* self, uint flags)
   {
     OdDbLoftOptions_dtor(self);
-    if (((uint) flags & 1U) != 0U)
+    if ((flags & 1U) != 0U)
       delete((void*) self);
     return (void*) self;
   }
   internal static unsafe OdDbLongTransWorkSetIterator* OdDbLongTransWorkSetIteratorPtr_get(OdDbLongTransWorkSetIteratorPtr* self) => *(OdDbLongTransWorkSetIterator**) self;
   internal static unsafe OdDbLongTransactionPtr* OdDbLongTransactionPtr_ctor(OdDbLongTransactionPtr* self, OdRxObjectPtr* pObject)
   {
-    *(OdDbLongTransaction**) self = (OdDbLongTransaction*) 0UL;
+    *(OdDbLongTransaction**) self = null;
     OdDbLongTransactionPtr_assign(self, *(OdRxObject**) pObject);
-    return &*self;
+    return self;
   }
   internal static unsafe OdDbLongTransaction* OdDbLongTransactionPtr_get(OdDbLongTransactionPtr* self) => *(OdDbLongTransaction**) self;
   internal static unsafe OdDbMaterialPtr* OdDbMaterialPtr_ctor(OdDbMaterialPtr* self, OdRxObjectPtr* pObject)
   {
-    *(OdDbMaterial**) self = (OdDbMaterial*) 0UL;
+    *(OdDbMaterial**) self = null;
     OdDbMaterialPtr_assign(self, *(OdRxObject**) pObject);
-    return &*self;
+    return self;
   }
   internal static unsafe OdDbMaterial* OdDbMaterialPtr_get(OdDbMaterialPtr* self) => *(OdDbMaterial**) self;
   internal static unsafe OdDbMentalRayRenderSettingsPtr* OdDbMentalRayRenderSettingsPtr_ctor(OdDbMentalRayRenderSettingsPtr* self, OdRxObjectPtr* pObject)
   {
-    *(OdDbMentalRayRenderSettings**) self = (OdDbMentalRayRenderSettings*) 0UL;
+    *(OdDbMentalRayRenderSettings**) self = null;
     OdDbMentalRayRenderSettingsPtr_assign(self, *(OdRxObject**) pObject);
-    return &*self;
+    return self;
   }
   internal static unsafe OdDbMentalRayRenderSettings* OdDbMentalRayRenderSettingsPtr_get(OdDbMentalRayRenderSettingsPtr* self) => *(OdDbMentalRayRenderSettings**) self;
   /// <summary>
@@ -263,16 +230,14 @@ unsafe partial class Module1
   /// </summary>
   internal static unsafe void OdMgObjectReactor_ctor(DWGdirect.DatabaseServices.OdMgObjectReactor* self, DWGdirect.DatabaseServices.DBObjectEventExtender eventExt)
   {
-    IntPtr num = new IntPtr(*(int*) ((byte*) self + 4));
-    GCHandle gcHandle = GCHandle.FromIntPtr(num);
-    gcHandle.Target = (object) eventExt;
+    GCHandle gcHandle = GCHandle.FromIntPtr(new IntPtr(*(int*) ((byte*) self + 4)));
+    gcHandle.Target = eventExt;
     *(long*) ((byte*) self + 8) = 0L;
   }
   internal static unsafe void OdMgObjectReactor_cancelled(DWGdirect.DatabaseServices.OdMgObjectReactor* self, OdDbObject* pObject)
   {
-    IntPtr num = new IntPtr(*(int*) ((byte*) self + 4));
-    GCHandle gcHandle = GCHandle.FromIntPtr(num);
-    ((DWGdirect.DatabaseServices.DBObjectEventExtender) gcHandle.Target).raise_Cancelled((object) DWGdirect.Runtime.RXObject.Create((OdRxObject*) pObject), new EventArgs());
+    GCHandle gcHandle = GCHandle.FromIntPtr(new IntPtr(*(int*) ((byte*) self + 4)));
+    ((DWGdirect.DatabaseServices.DBObjectEventExtender) gcHandle.Target).raise_Cancelled(DWGdirect.Runtime.RXObject.Create((OdRxObject*) pObject), new EventArgs());
   }
   /// <summary>
   /// The copied object is the sender; the new copy is the object in the event args.
@@ -280,8 +245,7 @@ unsafe partial class Module1
   internal static unsafe void OdMgObjectReactor_copied(DWGdirect.DatabaseServices.OdMgObjectReactor* self, OdDbObject* pObject, OdDbObject* pNewObject)
   {
     DWGdirect.DatabaseServices.DBObject sender = (DWGdirect.DatabaseServices.DBObject) DWGdirect.Runtime.RXObject.Create((OdRxObject*) pObject);
-    IntPtr num = new IntPtr(*(int*) ((byte*) self + 4));
-    GCHandle gcHandle = GCHandle.FromIntPtr(num);
+    GCHandle gcHandle = GCHandle.FromIntPtr(new IntPtr(*(int*) ((byte*) self + 4)));
     ((DWGdirect.DatabaseServices.DBObjectEventExtender) gcHandle.Target).raise_Copied(sender, new DWGdirect.DatabaseServices.ObjectEventArgs((DWGdirect.DatabaseServices.DBObject) DWGdirect.Runtime.RXObject.Create((OdRxObject*) pNewObject)));
   }
   /// <summary>
@@ -290,63 +254,53 @@ unsafe partial class Module1
   internal static unsafe void OdMgObjectReactor_erased(DWGdirect.DatabaseServices.OdMgObjectReactor* self, OdDbObject* pObject, [MarshalAs(UnmanagedType.U1)] bool erasing)
   {
     DWGdirect.DatabaseServices.DBObject sender = (DWGdirect.DatabaseServices.DBObject) DWGdirect.Runtime.RXObject.Create((OdRxObject*) pObject);
-    IntPtr num = new IntPtr(*(int*) ((byte*) self + 4));
-    GCHandle gcHandle = GCHandle.FromIntPtr(num);
+    GCHandle gcHandle = GCHandle.FromIntPtr(new IntPtr(*(int*) ((byte*) self + 4)));
     ((DWGdirect.DatabaseServices.DBObjectEventExtender) gcHandle.Target).raise_Erased(sender, new DWGdirect.DatabaseServices.ObjectErasedEventArgs(sender, erasing));
   }
   internal static unsafe void OdMgObjectReactor_goodbye(DWGdirect.DatabaseServices.OdMgObjectReactor* self, OdDbObject* pObject)
   {
-    IntPtr num = new IntPtr(*(int*) ((byte*) self + 4));
-    GCHandle gcHandle = GCHandle.FromIntPtr(num);
-    ((DWGdirect.DatabaseServices.DBObjectEventExtender) gcHandle.Target).raise_Goodbye((object) DWGdirect.Runtime.RXObject.Create((OdRxObject*) pObject), new EventArgs());
+    GCHandle gcHandle = GCHandle.FromIntPtr(new IntPtr(*(int*) ((byte*) self + 4)));
+    ((DWGdirect.DatabaseServices.DBObjectEventExtender) gcHandle.Target).raise_Goodbye(DWGdirect.Runtime.RXObject.Create((OdRxObject*) pObject), new EventArgs());
   }
   internal static unsafe void OdMgObjectReactor_openedForModify(DWGdirect.DatabaseServices.OdMgObjectReactor* self, OdDbObject* pObject)
   {
-    IntPtr num = new IntPtr(*(int*) ((byte*) self + 4));
-    GCHandle gcHandle = GCHandle.FromIntPtr(num);
-    ((DWGdirect.DatabaseServices.DBObjectEventExtender) gcHandle.Target).raise_OpenedForModify((object) DWGdirect.Runtime.RXObject.Create((OdRxObject*) pObject), new EventArgs());
+    GCHandle gcHandle = GCHandle.FromIntPtr(new IntPtr(*(int*) ((byte*) self + 4)));
+    ((DWGdirect.DatabaseServices.DBObjectEventExtender) gcHandle.Target).raise_OpenedForModify(DWGdirect.Runtime.RXObject.Create((OdRxObject*) pObject), new EventArgs());
   }
   internal static unsafe void OdMgObjectReactor_modified(DWGdirect.DatabaseServices.OdMgObjectReactor* self, OdDbObject* pObject)
   {
-    IntPtr num = new IntPtr(*(int*) ((byte*) self + 4));
-    GCHandle gcHandle = GCHandle.FromIntPtr(num);
-    ((DWGdirect.DatabaseServices.DBObjectEventExtender) gcHandle.Target).raise_Modified((object) DWGdirect.Runtime.RXObject.Create((OdRxObject*) pObject), new EventArgs());
+    GCHandle gcHandle = GCHandle.FromIntPtr(new IntPtr(*(int*) ((byte*) self + 4)));
+    ((DWGdirect.DatabaseServices.DBObjectEventExtender) gcHandle.Target).raise_Modified(DWGdirect.Runtime.RXObject.Create((OdRxObject*) pObject), new EventArgs());
   }
   internal static unsafe void OdMgObjectReactor_modifiedGraphics(DWGdirect.DatabaseServices.OdMgObjectReactor* self, OdDbObject* pObject)
   {
-    IntPtr num = new IntPtr(*(int*) ((byte*) self + 4));
-    GCHandle gcHandle = GCHandle.FromIntPtr(num);
-    ((DWGdirect.DatabaseServices.DBObjectEventExtender) gcHandle.Target).raise_Modified((object) DWGdirect.Runtime.RXObject.Create((OdRxObject*) pObject), new EventArgs());
+    GCHandle gcHandle = GCHandle.FromIntPtr(new IntPtr(*(int*) ((byte*) self + 4)));
+    ((DWGdirect.DatabaseServices.DBObjectEventExtender) gcHandle.Target).raise_Modified(DWGdirect.Runtime.RXObject.Create((OdRxObject*) pObject), new EventArgs());
   }
   internal static unsafe void OdMgObjectReactor_subObjModified(DWGdirect.DatabaseServices.OdMgObjectReactor* self, OdDbObject* pObject, OdDbObject* pSubObj)
   {
-    IntPtr num = new IntPtr(*(int*) ((byte*) self + 4));
-    GCHandle gcHandle = GCHandle.FromIntPtr(num);
-    ((DWGdirect.DatabaseServices.DBObjectEventExtender) gcHandle.Target).raise_SubObjectModified((object) DWGdirect.Runtime.RXObject.Create((OdRxObject*) pObject), new DWGdirect.DatabaseServices.ObjectEventArgs((DWGdirect.DatabaseServices.DBObject) DWGdirect.Runtime.RXObject.Create((OdRxObject*) pSubObj)));
+    GCHandle gcHandle = GCHandle.FromIntPtr(new IntPtr(*(int*) ((byte*) self + 4)));
+    ((DWGdirect.DatabaseServices.DBObjectEventExtender) gcHandle.Target).raise_SubObjectModified(DWGdirect.Runtime.RXObject.Create((OdRxObject*) pObject), new DWGdirect.DatabaseServices.ObjectEventArgs((DWGdirect.DatabaseServices.DBObject) DWGdirect.Runtime.RXObject.Create((OdRxObject*) pSubObj)));
   }
   internal static unsafe void OdMgObjectReactor_modifyUndone(DWGdirect.DatabaseServices.OdMgObjectReactor* self, OdDbObject* pObject)
   {
-    IntPtr num = new IntPtr(*(int*) ((byte*) self + 4));
-    GCHandle gcHandle = GCHandle.FromIntPtr(num);
-    ((DWGdirect.DatabaseServices.DBObjectEventExtender) gcHandle.Target).raise_ModifyUndone((object) DWGdirect.Runtime.RXObject.Create((OdRxObject*) pObject), new EventArgs());
+    GCHandle gcHandle = GCHandle.FromIntPtr(new IntPtr(*(int*) ((byte*) self + 4)));
+    ((DWGdirect.DatabaseServices.DBObjectEventExtender) gcHandle.Target).raise_ModifyUndone(DWGdirect.Runtime.RXObject.Create((OdRxObject*) pObject), new EventArgs());
   }
   internal static unsafe void OdMgObjectReactor_modifiedXData(DWGdirect.DatabaseServices.OdMgObjectReactor* self, OdDbObject* pObject)
   {
-    IntPtr num = new IntPtr(*(int*) ((byte*) self + 4));
-    GCHandle gcHandle = GCHandle.FromIntPtr(num);
-    ((DWGdirect.DatabaseServices.DBObjectEventExtender) gcHandle.Target).raise_ModifiedXData((object) DWGdirect.Runtime.RXObject.Create((OdRxObject*) pObject), new EventArgs());
+    GCHandle gcHandle = GCHandle.FromIntPtr(new IntPtr(*(int*) ((byte*) self + 4)));
+    ((DWGdirect.DatabaseServices.DBObjectEventExtender) gcHandle.Target).raise_ModifiedXData(DWGdirect.Runtime.RXObject.Create((OdRxObject*) pObject), new EventArgs());
   }
   internal static unsafe void OdMgObjectReactor_unappended(DWGdirect.DatabaseServices.OdMgObjectReactor* self, OdDbObject* pObject)
   {
-    IntPtr num = new IntPtr(*(int*) ((byte*) self + 4));
-    GCHandle gcHandle = GCHandle.FromIntPtr(num);
-    ((DWGdirect.DatabaseServices.DBObjectEventExtender) gcHandle.Target).raise_Unappended((object) DWGdirect.Runtime.RXObject.Create((OdRxObject*) pObject), new EventArgs());
+    GCHandle gcHandle = GCHandle.FromIntPtr(new IntPtr(*(int*) ((byte*) self + 4)));
+    ((DWGdirect.DatabaseServices.DBObjectEventExtender) gcHandle.Target).raise_Unappended(DWGdirect.Runtime.RXObject.Create((OdRxObject*) pObject), new EventArgs());
   }
   internal static unsafe void OdMgObjectReactor_reappended(DWGdirect.DatabaseServices.OdMgObjectReactor* self, OdDbObject* pObject)
   {
-    IntPtr num = new IntPtr(*(int*) ((byte*) self + 4));
-    GCHandle gcHandle = GCHandle.FromIntPtr(num);
-    ((DWGdirect.DatabaseServices.DBObjectEventExtender) gcHandle.Target).raise_Reappended((object) DWGdirect.Runtime.RXObject.Create((OdRxObject*) pObject), new EventArgs());
+    GCHandle gcHandle = GCHandle.FromIntPtr(new IntPtr(*(int*) ((byte*) self + 4)));
+    ((DWGdirect.DatabaseServices.DBObjectEventExtender) gcHandle.Target).raise_Reappended(DWGdirect.Runtime.RXObject.Create((OdRxObject*) pObject), new EventArgs());
   }
   /// <summary>
   /// Only the ObjectId is forwarded, wrapped in a managed ObjectId, and the sender is null.
@@ -356,9 +310,8 @@ unsafe partial class Module1
     OdDbObjectId* objectId)
   {
     DWGdirect.DatabaseServices.ObjectId objectId1 = new DWGdirect.DatabaseServices.ObjectId(objectId);
-    IntPtr num = new IntPtr(*(int*) ((byte*) self + 4));
-    GCHandle gcHandle = GCHandle.FromIntPtr(num);
-    ((DWGdirect.DatabaseServices.DBObjectEventExtender) gcHandle.Target).raise_ObjectClosed((object) null, new DWGdirect.DatabaseServices.ObjectClosedEventArgs(objectId1));
+    GCHandle gcHandle = GCHandle.FromIntPtr(new IntPtr(*(int*) ((byte*) self + 4)));
+    ((DWGdirect.DatabaseServices.DBObjectEventExtender) gcHandle.Target).raise_ObjectClosed(null, new DWGdirect.DatabaseServices.ObjectClosedEventArgs(objectId1));
   }
   [System.Diagnostics.DebuggerStepThrough]
   internal static unsafe DBObjectEventExtenderRoot* DBObjectEventExtenderRoot_assign(DBObjectEventExtenderRoot* self, DWGdirect.DatabaseServices.DBObjectEventExtender t)
@@ -366,8 +319,8 @@ unsafe partial class Module1
     // Same handle layout as ObjectOverruleRoot_assign: the first 4 bytes of self hold the GCHandle, and only its Target
     // changes.
     GCHandle gcHandle = GCHandle.FromIntPtr(new IntPtr(*(int*) self));
-    gcHandle.Target = (object) t;
-    return &*self;
+    gcHandle.Target = t;
+    return self;
   }
   internal static unsafe DWGdirect.DatabaseServices.DBObjectEventExtender DBObjectEventExtenderRoot_get(DBObjectEventExtenderRoot* self)
   {
@@ -376,16 +329,16 @@ unsafe partial class Module1
   }
   internal static unsafe OdDbMInsertBlockPtr* OdDbMInsertBlockPtr_ctor(OdDbMInsertBlockPtr* self, OdRxObjectPtr* pObject)
   {
-    *(OdDbMInsertBlock**) self = (OdDbMInsertBlock*) 0UL;
+    *(OdDbMInsertBlock**) self = null;
     OdDbMInsertBlockPtr_assign(self, *(OdRxObject**) pObject);
-    return &*self;
+    return self;
   }
   internal static unsafe OdDbMInsertBlock* OdDbMInsertBlockPtr_get(OdDbMInsertBlockPtr* self) => *(OdDbMInsertBlock**) self;
   internal static unsafe OdDbMLeaderStylePtr* OdDbMLeaderStylePtr_ctor(OdDbMLeaderStylePtr* self, OdRxObjectPtr* pObject)
   {
-    *(OdDbMLeaderStyle**) self = (OdDbMLeaderStyle*) 0UL;
+    *(OdDbMLeaderStyle**) self = null;
     OdDbMLeaderStylePtr_assign(self, *(OdRxObject**) pObject);
-    return &*self;
+    return self;
   }
   internal static unsafe OdDbMLeaderStyle* OdDbMLeaderStylePtr_get(OdDbMLeaderStylePtr* self) => *(OdDbMLeaderStyle**) self;
   /// <summary>
@@ -393,29 +346,29 @@ unsafe partial class Module1
   /// </summary>
   internal static unsafe MLeaderUntypedPtr* MLeaderUntypedPtr_ctor(MLeaderUntypedPtr* self)
   {
-    *(void**) self = (void*) 0UL;
-    return &*self;
+    *(void**) self = null;
+    return self;
   }
   internal static unsafe OdDbMLeaderPtr* OdDbMLeaderPtr_ctor(OdDbMLeaderPtr* self, OdRxObjectPtr* pObject)
   {
-    *(OdDbMLeader**) self = (OdDbMLeader*) 0UL;
+    *(OdDbMLeader**) self = null;
     OdDbMLeaderPtr_assign(self, *(OdRxObject**) pObject);
-    return &*self;
+    return self;
   }
   internal static unsafe OdDbMLeader* OdDbMLeaderPtr_get(OdDbMLeaderPtr* self) => *(OdDbMLeader**) self;
   internal static unsafe OdDbMText* OdDbMTextPtr_get(OdDbMTextPtr* self) => *(OdDbMText**) self;
   internal static unsafe OdDbMlinePtr* OdDbMlinePtr_ctor(OdDbMlinePtr* self, OdRxObjectPtr* pObject)
   {
-    *(OdDbMline**) self = (OdDbMline*) 0UL;
+    *(OdDbMline**) self = null;
     OdDbMlinePtr_assign(self, *(OdRxObject**) pObject);
-    return &*self;
+    return self;
   }
   internal static unsafe OdDbMline* OdDbMlinePtr_get(OdDbMlinePtr* self) => *(OdDbMline**) self;
   internal static unsafe OdDbMlineStylePtr* OdDbMlineStylePtr_ctor(OdDbMlineStylePtr* self, OdRxObjectPtr* pObject)
   {
-    *(OdDbMlineStyle**) self = (OdDbMlineStyle*) 0UL;
+    *(OdDbMlineStyle**) self = null;
     OdDbMlineStylePtr_assign(self, *(OdRxObject**) pObject);
-    return &*self;
+    return self;
   }
   internal static unsafe OdDbMlineStyle* OdDbMlineStylePtr_get(OdDbMlineStylePtr* self) => *(OdDbMlineStyle**) self;
   /// <summary>
@@ -427,7 +380,7 @@ unsafe partial class Module1
     *(double*) self = *(double*) vect;
     *(double*) ((byte*) self + 8) = *(double*) ((byte*) vect + 8);
     *(double*) ((byte*) self + 16) = *(double*) ((byte*) vect + 16);
-    return &*self;
+    return self;
   }
   /// <summary>
   /// Computes result = self - point, component by component, and leaves self unchanged. For
@@ -438,7 +391,7 @@ unsafe partial class Module1
     *(double*) result = *(double*) self - *(double*) point;
     *(double*) ((byte*) result + 8) = *(double*) ((byte*) self + 8) - *(double*) ((byte*) point + 8);
     *(double*) ((byte*) result + 16) = *(double*) ((byte*) self + 16) - *(double*) ((byte*) point + 16);
-    return &*result;
+    return result;
   }
   /// <summary>
   /// Same deleting-destructor pattern as OdDbLoftOptions_deletingDtor: OdDbMTextFragment_dtor always runs, and bit 0 of flags also frees self.
@@ -446,29 +399,29 @@ unsafe partial class Module1
   internal static unsafe void* OdDbMTextFragment_deletingDtor(OdDbMTextFragment* self, uint flags)
   {
     OdDbMTextFragment_dtor(self);
-    if (((uint) flags & 1U) != 0U)
+    if ((flags & 1U) != 0U)
       delete((void*) self);
     return (void*) self;
   }
   internal static unsafe OdDbMTextPtr* OdDbMTextPtr_ctor(OdDbMTextPtr* self, OdRxObjectPtr* pObject)
   {
-    *(OdDbMText**) self = (OdDbMText*) 0UL;
+    *(OdDbMText**) self = null;
     OdDbMTextPtr_assign(self, *(OdRxObject**) pObject);
-    return &*self;
+    return self;
   }
   internal static unsafe OdDbObjectContext* OdDbObjectContextPtr_get(OdDbObjectContextPtr* self) => *(OdDbObjectContext**) self;
   internal static unsafe OdDbObjectContextCollectionIteratorPtr* OdDbObjectContextCollectionIteratorPtr_ctor(OdDbObjectContextCollectionIteratorPtr* self, OdRxObjectPtr* pObject)
   {
-    *(OdDbObjectContextCollectionIterator**) self = (OdDbObjectContextCollectionIterator*) 0UL;
+    *(OdDbObjectContextCollectionIterator**) self = null;
     OdDbObjectContextCollectionIteratorPtr_assign(self, *(OdRxObject**) pObject);
-    return &*self;
+    return self;
   }
   internal static unsafe OdDbObjectContextCollectionIterator* OdDbObjectContextCollectionIteratorSlot_get(OdDbObjectContextCollectionIteratorSlot* self) => *(OdDbObjectContextCollectionIterator**) self;
   internal static unsafe OdDbObjectContext* OdDbObjectContextPtr_arrow(OdDbObjectContextPtr* self) => *(OdDbObjectContext**) self;
   internal static unsafe ObjectContextUntypedPtr* ObjectContextUntypedPtr_ctor(ObjectContextUntypedPtr* self)
   {
-    *(void**) self = (void*) 0UL;
-    return &*self;
+    *(void**) self = null;
+    return self;
   }
   /// <summary>
   /// Takes an OdBaseObjectPtr rather than an OdRxObjectPtr, but clears the slot first and assigns
@@ -476,9 +429,9 @@ unsafe partial class Module1
   /// </summary>
   internal static unsafe OdDbLayerTableRecordPtr* OdDbLayerTableRecordPtr_ctor(OdDbLayerTableRecordPtr* self, OdBaseObjectPtr* pObject)
   {
-    *(OdDbLayerTableRecord**) self = (OdDbLayerTableRecord*) 0UL;
+    *(OdDbLayerTableRecord**) self = null;
     OdDbLayerTableRecordPtr_assign(self, *(OdRxObject**) pObject);
-    return &*self;
+    return self;
   }
   internal static unsafe OdDbLayerTableRecord* OdDbLayerTableRecordPtr_get(OdDbLayerTableRecordPtr* self) => *(OdDbLayerTableRecord**) self;
 }

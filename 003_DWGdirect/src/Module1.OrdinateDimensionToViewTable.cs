@@ -6,28 +6,28 @@ internal partial class Module1 {
         // by ObjectOverruleRoot_ctor, or freeing it will throw.
         nint handlePtr = new System.IntPtr(*(int*)root);
         System.Runtime.InteropServices.GCHandle handle = (System.Runtime.InteropServices.GCHandle)handlePtr;
-        handle.@Free();
+        handle.Free();
         *(int*)root = 0;
     }
     [System.Diagnostics.DebuggerStepThrough]
     internal static unsafe void PropertiesOverruleRoot_dtor(PropertiesOverruleRoot* root) {
         nint handlePtr = new System.IntPtr(*(int*)root);
         System.Runtime.InteropServices.GCHandle handle = (System.Runtime.InteropServices.GCHandle)handlePtr;
-        handle.@Free();
+        handle.Free();
         *(int*)root = 0;
     }
     [System.Diagnostics.DebuggerStepThrough]
     internal static unsafe ObjectOverruleRoot* ObjectOverruleRoot_ctor(ObjectOverruleRoot* root) {
         // Allocates a handle with a null target and stores it in a 32-bit slot. The handle must
         // later be released through ObjectOverruleRoot_dtor, or the handle leaks.
-        System.IntPtr handlePtr = (nint)System.Runtime.InteropServices.GCHandle.@Alloc((object)null);
-        *(int*)root = (int)handlePtr.@ToPointer();
+        System.IntPtr handlePtr = (nint)System.Runtime.InteropServices.GCHandle.Alloc(null);
+        *(int*)root = (int)handlePtr.ToPointer();
         return root;
     }
     [System.Diagnostics.DebuggerStepThrough]
     internal static unsafe PropertiesOverruleRoot* PropertiesOverruleRoot_ctor(PropertiesOverruleRoot* root) {
-        System.IntPtr handlePtr = (nint)System.Runtime.InteropServices.GCHandle.@Alloc((object)null);
-        *(int*)root = (int)handlePtr.@ToPointer();
+        System.IntPtr handlePtr = (nint)System.Runtime.InteropServices.GCHandle.Alloc(null);
+        *(int*)root = (int)handlePtr.ToPointer();
         return root;
     }
     internal static unsafe OdDbOrdinateDimensionPtr* OdDbOrdinateDimensionPtr_ctor(OdDbOrdinateDimensionPtr* ptr, OdRxObjectPtr* pObject) {
@@ -51,10 +51,10 @@ internal partial class Module1 {
             // The managed overrule is reached through the GCHandle stored 20 bytes into the native
             // object. The subject is wrapped as a managed Entity, and the native snap-point array
             // is wrapped so the handler can append to it. No IntegerCollection is passed.
-            OsnapOverruleRoot_get((OsnapOverruleRoot*)((nint)overrule + 20)).@GetObjectSnapPoints((DWGdirect.DatabaseServices.Entity)(object)DWGdirect.Runtime.RXObject.@Create((OdRxObject*)pSubject), (DWGdirect.DatabaseServices.ObjectSnapModes)osnapMode, selectionMark, pickPt, lastPt, worldToEye, new DWGdirect.Geometry.Point3dCollection(pointsPtr, false), (DWGdirect.Geometry.IntegerCollection)null);
+            OsnapOverruleRoot_get((OsnapOverruleRoot*)((nint)overrule + 20)).GetObjectSnapPoints((DWGdirect.DatabaseServices.Entity)DWGdirect.Runtime.RXObject.Create((OdRxObject*)pSubject), (DWGdirect.DatabaseServices.ObjectSnapModes)osnapMode, selectionMark, pickPt, lastPt, worldToEye, new DWGdirect.Geometry.Point3dCollection(pointsPtr, false), (DWGdirect.Geometry.IntegerCollection)null);
         } catch (DWGdirect.Runtime.Exception ex) {
             // Hands the handler's error status back to native code as the matching OdResult.
-            return (OdResult)ex.@ErrorStatus;
+            return (OdResult)ex.ErrorStatus;
         }
         // A handler that returns normally always reports eOk.
         return OdResult.eOk;
@@ -73,9 +73,9 @@ internal partial class Module1 {
             lastPt = new DWGdirect.Geometry.Point3d(lastPoint);
             pickPt = new DWGdirect.Geometry.Point3d(pickPoint);
             selectionMark = (System.IntPtr)gsSelectionMark;
-            OsnapOverruleRoot_get((OsnapOverruleRoot*)((nint)overrule + 20)).@GetObjectSnapPoints((DWGdirect.DatabaseServices.Entity)(object)DWGdirect.Runtime.RXObject.@Create((OdRxObject*)pSubject), (DWGdirect.DatabaseServices.ObjectSnapModes)osnapMode, selectionMark, pickPt, lastPt, worldToEye, new DWGdirect.Geometry.Point3dCollection(pointsPtr, false), (DWGdirect.Geometry.IntegerCollection)null, insertion);
+            OsnapOverruleRoot_get((OsnapOverruleRoot*)((nint)overrule + 20)).GetObjectSnapPoints((DWGdirect.DatabaseServices.Entity)DWGdirect.Runtime.RXObject.Create((OdRxObject*)pSubject), (DWGdirect.DatabaseServices.ObjectSnapModes)osnapMode, selectionMark, pickPt, lastPt, worldToEye, new DWGdirect.Geometry.Point3dCollection(pointsPtr, false), (DWGdirect.Geometry.IntegerCollection)null, insertion);
         } catch (DWGdirect.Runtime.Exception ex) {
-            return (OdResult)ex.@ErrorStatus;
+            return (OdResult)ex.ErrorStatus;
         }
         return OdResult.eOk;
     }
@@ -106,14 +106,14 @@ internal partial class Module1 {
         System.Runtime.InteropServices.GCHandle handle = (System.Runtime.InteropServices.GCHandle)handlePtr;
         // Retargets the existing handle and allocates no new one, so root must already hold a
         // handle from OsnapOverruleRoot_ctor.
-        handle.@Target = (object)t;
+        handle.Target = t;
         return root;
     }
     internal static unsafe DWGdirect.DatabaseServices.OsnapOverrule OsnapOverruleRoot_get(OsnapOverruleRoot* root) {
         nint handlePtr = new System.IntPtr(*(int*)root);
         System.Runtime.InteropServices.GCHandle handle = (System.Runtime.InteropServices.GCHandle)handlePtr;
         // Returns null while the handle still has the null target set by OsnapOverruleRoot_ctor.
-        return (DWGdirect.DatabaseServices.OsnapOverrule)handle.@Target;
+        return (DWGdirect.DatabaseServices.OsnapOverrule)handle.Target;
     }
     internal static unsafe void MgOsnapOverruleImpl_addRef(MgOsnapOverruleImpl* self) {
         // Reference count at offset 24, changed atomically.
@@ -149,13 +149,13 @@ internal partial class Module1 {
     internal static unsafe void OsnapOverruleRoot_dtor(OsnapOverruleRoot* root) {
         nint handlePtr = new System.IntPtr(*(int*)root);
         System.Runtime.InteropServices.GCHandle handle = (System.Runtime.InteropServices.GCHandle)handlePtr;
-        handle.@Free();
+        handle.Free();
         *(int*)root = 0;
     }
     [System.Diagnostics.DebuggerStepThrough]
     internal static unsafe OsnapOverruleRoot* OsnapOverruleRoot_ctor(OsnapOverruleRoot* root) {
-        System.IntPtr handlePtr = (nint)System.Runtime.InteropServices.GCHandle.@Alloc((object)null);
-        *(int*)root = (int)handlePtr.@ToPointer();
+        System.IntPtr handlePtr = (nint)System.Runtime.InteropServices.GCHandle.Alloc(null);
+        *(int*)root = (int)handlePtr.ToPointer();
         return root;
     }
     internal static unsafe OdDbPlaneSurfacePtr* OdDbPlaneSurfacePtr_ctor(OdDbPlaneSurfacePtr* ptr, OdRxObjectPtr* pObject) {
@@ -182,7 +182,7 @@ internal partial class Module1 {
     internal static unsafe bool OdCharPtrArray_isShared(OdCharPtrArray* array) {
         // True when more than one owner shares the buffer (count > 1). An add of 0 reads the count
         // atomically.
-        return (byte)(OdInterlockedExchangeAdd((int*)(*(int*)array - 16), 0) > 1 ? 1 : 0) != 0;
+        return OdInterlockedExchangeAdd((int*)(*(int*)array - 16), 0) > 1;
     }
     internal static unsafe void OdCharPtr_destroy(ushort** objects, uint numObjects) {
     }
@@ -213,7 +213,7 @@ internal partial class Module1 {
     }
     internal static unsafe void OdCharPtr_copyConstruct(ushort** pObject, ushort** value) {
         // Writes only when the destination is non-null.
-        if ((nint)pObject != (nint)0) {
+        if (pObject != null) {
             *(int*)pObject = *(int*)value;
         }
     }
@@ -464,7 +464,7 @@ internal partial class Module1 {
     }
     [return: System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.U1)]
     internal static unsafe bool OdDb3dSolidPtrArray_isShared(OdDb3dSolidPtrArray* array) {
-        return (byte)(OdInterlockedExchangeAdd((int*)(*(int*)array - 16), 0) > 1 ? 1 : 0) != 0;
+        return OdInterlockedExchangeAdd((int*)(*(int*)array - 16), 0) > 1;
     }
     /// <summary>
     /// Fills the array from the end backwards over 12-byte elements. For numObjects 3 it writes at
@@ -525,7 +525,7 @@ internal partial class Module1 {
     }
     [return: System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.U1)]
     internal static unsafe bool OdIntArray_isShared(OdIntArray* array) {
-        return (byte)(OdInterlockedExchangeAdd((int*)(*(int*)array - 16), 0) > 1 ? 1 : 0) != 0;
+        return OdInterlockedExchangeAdd((int*)(*(int*)array - 16), 0) > 1;
     }
     internal static unsafe void Int_constructRange(int* values, uint count) {
     }
@@ -565,7 +565,7 @@ internal partial class Module1 {
     }
     [return: System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.U1)]
     internal static unsafe bool OdGeVector3dArray_isShared(OdGeVector3dArray* array) {
-        return (byte)(OdInterlockedExchangeAdd((int*)(*(int*)array - 16), 0) > 1 ? 1 : 0) != 0;
+        return OdInterlockedExchangeAdd((int*)(*(int*)array - 16), 0) > 1;
     }
     internal static unsafe void OdGeVector3d_destroy(OdGeVector3d* objects, uint numObjects) {
     }
@@ -608,7 +608,7 @@ internal partial class Module1 {
         OdGeVector3d* original = pObject;
         bool completed = false;
         try {
-            if ((nint)pObject == (nint)0) {
+            if (pObject == null) {
                 completed = true;
                 return;
             }

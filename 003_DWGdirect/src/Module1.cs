@@ -1,23 +1,5 @@
 using System;
-using System.ComponentModel.Design;
-using System.Data.OleDb;
-using System.Diagnostics;
-using System.Drawing.Design;
-using System.Drawing.Drawing2D;
-using System.Drawing.Imaging;
-using System.Drawing.Printing;
-using System.Drawing.Text;
-using System.IO;
-using System.Net.Mail;
-using System.Runtime.CompilerServices;
 using System.Runtime.InteropServices;
-using System.Security.Permissions;
-using System.Security.Principal;
-using System.Timers;
-using _Pointer = System.UIntPtr;
-using __int32 = System.Int32;
-using __int64 = System.Int64;
-using Microsoft.VisualC;
 
 unsafe partial class Module1
 {
@@ -30,7 +12,7 @@ unsafe partial class Module1
   internal static unsafe MgObjectOverrulePtr* MgObjectOverrulePtr_ctor(MgObjectOverrulePtr* self, DWGdirect.DatabaseServices.MgObjectOverrule* pObject, OdRxObjMod objMod)
   {
     *(DWGdirect.DatabaseServices.MgObjectOverrule**) self = pObject;
-    return &*self;
+    return self;
   }
   internal static unsafe void* MgPropertiesOverrule_operatorNew(uint s) => odrxAlloc(s);
   internal static unsafe void MgPropertiesOverrule_operatorDelete(void* p) => odrxFree(p);
@@ -41,7 +23,7 @@ unsafe partial class Module1
   internal static unsafe MgPropertiesOverrulePtr* MgPropertiesOverrulePtr_ctor(MgPropertiesOverrulePtr* self, DWGdirect.DatabaseServices.MgPropertiesOverrule* pObject, OdRxObjMod objMod)
   {
     *(DWGdirect.DatabaseServices.MgPropertiesOverrule**) self = pObject;
-    return &*self;
+    return self;
   }
   [System.Diagnostics.DebuggerStepThrough]
   internal static unsafe ObjectOverruleRoot* ObjectOverruleRoot_assign(ObjectOverruleRoot* self, DWGdirect.DatabaseServices.ObjectOverrule t)
@@ -49,8 +31,8 @@ unsafe partial class Module1
     // The first 4 bytes of self hold a GCHandle value. The handle must already be allocated. Only
     // its Target is replaced, so no new handle is created.
     GCHandle gcHandle = GCHandle.FromIntPtr(new IntPtr(*(int*) self));
-    gcHandle.Target = (object) t;
-    return &*self;
+    gcHandle.Target = t;
+    return self;
   }
   internal static unsafe DWGdirect.DatabaseServices.ObjectOverrule ObjectOverruleRoot_get(ObjectOverruleRoot* self)
   {
@@ -62,8 +44,8 @@ unsafe partial class Module1
   internal static unsafe PropertiesOverruleRoot* PropertiesOverruleRoot_assign(PropertiesOverruleRoot* self, DWGdirect.DatabaseServices.PropertiesOverrule t)
   {
     GCHandle gcHandle = GCHandle.FromIntPtr(new IntPtr(*(int*) self));
-    gcHandle.Target = (object) t;
-    return &*self;
+    gcHandle.Target = t;
+    return self;
   }
   internal static unsafe DWGdirect.DatabaseServices.PropertiesOverrule PropertiesOverruleRoot_get(PropertiesOverruleRoot* self)
   {
@@ -98,7 +80,7 @@ unsafe partial class Module1
   {
     try
     {
-      ObjectOverruleRoot_get((ObjectOverruleRoot*) ((byte*) self + 20)).Open((DWGdirect.DatabaseServices.DBObject) (object) DWGdirect.Runtime.RXObject.Create((OdRxObject*) pSubject), (DWGdirect.DatabaseServices.OpenMode) mode);
+      ObjectOverruleRoot_get((ObjectOverruleRoot*) ((byte*) self + 20)).Open((DWGdirect.DatabaseServices.DBObject) DWGdirect.Runtime.RXObject.Create((OdRxObject*) pSubject), (DWGdirect.DatabaseServices.OpenMode) mode);
     }
     catch (DWGdirect.Runtime.Exception ex)
     {
@@ -110,7 +92,7 @@ unsafe partial class Module1
   {
     try
     {
-      ObjectOverruleRoot_get((ObjectOverruleRoot*) ((byte*) self + 20)).Close((DWGdirect.DatabaseServices.DBObject) (object) DWGdirect.Runtime.RXObject.Create((OdRxObject*) pSubject));
+      ObjectOverruleRoot_get((ObjectOverruleRoot*) ((byte*) self + 20)).Close((DWGdirect.DatabaseServices.DBObject) DWGdirect.Runtime.RXObject.Create((OdRxObject*) pSubject));
     }
     catch (DWGdirect.Runtime.Exception ex)
     {
@@ -122,7 +104,7 @@ unsafe partial class Module1
   {
     try
     {
-      ObjectOverruleRoot_get((ObjectOverruleRoot*) ((byte*) self + 20)).Erase((DWGdirect.DatabaseServices.DBObject) (object) DWGdirect.Runtime.RXObject.Create((OdRxObject*) pSubject), erasing);
+      ObjectOverruleRoot_get((ObjectOverruleRoot*) ((byte*) self + 20)).Erase((DWGdirect.DatabaseServices.DBObject) DWGdirect.Runtime.RXObject.Create((OdRxObject*) pSubject), erasing);
     }
     catch (DWGdirect.Runtime.Exception ex)
     {
