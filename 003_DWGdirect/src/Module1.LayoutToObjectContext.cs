@@ -170,7 +170,7 @@ unsafe partial class Module1
     }
     catch
     {
-      delete((void*) pointer, (void*) pObject);
+      delete(pointer, pObject);
       throw;
     }
   }
@@ -200,8 +200,8 @@ unsafe partial class Module1
   {
     OdDbLoftOptions_dtor(self);
     if ((flags & 1U) != 0U)
-      delete((void*) self);
-    return (void*) self;
+      delete(self);
+    return self;
   }
   internal static unsafe OdDbLongTransWorkSetIterator* OdDbLongTransWorkSetIteratorPtr_get(OdDbLongTransWorkSetIteratorPtr* self) => *(OdDbLongTransWorkSetIterator**) self;
   internal static unsafe OdDbLongTransactionPtr* OdDbLongTransactionPtr_ctor(OdDbLongTransactionPtr* self, OdRxObjectPtr* pObject)
@@ -400,8 +400,8 @@ unsafe partial class Module1
   {
     OdDbMTextFragment_dtor(self);
     if ((flags & 1U) != 0U)
-      delete((void*) self);
-    return (void*) self;
+      delete(self);
+    return self;
   }
   internal static unsafe OdDbMTextPtr* OdDbMTextPtr_ctor(OdDbMTextPtr* self, OdRxObjectPtr* pObject)
   {

@@ -43,7 +43,7 @@ internal partial class Module1 {
             nint selectionMark;
             DWGdirect.Geometry.Point3d pickPt, lastPt;
             DWGdirect.Geometry.Matrix3d worldToEye;
-            nint pointsPtr = new System.IntPtr((void*)snapPoints);
+            nint pointsPtr = new System.IntPtr(snapPoints);
             worldToEye = new DWGdirect.Geometry.Matrix3d(xWorldToEye);
             lastPt = new DWGdirect.Geometry.Point3d(lastPoint);
             pickPt = new DWGdirect.Geometry.Point3d(pickPoint);
@@ -68,7 +68,7 @@ internal partial class Module1 {
             // This overload matches the first one but also converts and passes the insertion
             // matrix.
             DWGdirect.Geometry.Matrix3d insertion = new DWGdirect.Geometry.Matrix3d(insertionMat);
-            pointsPtr = new System.IntPtr((void*)snapPoints);
+            pointsPtr = new System.IntPtr(snapPoints);
             worldToEye = new DWGdirect.Geometry.Matrix3d(xWorldToEye);
             lastPt = new DWGdirect.Geometry.Point3d(lastPoint);
             pickPt = new DWGdirect.Geometry.Point3d(pickPoint);
@@ -375,9 +375,9 @@ internal partial class Module1 {
     internal static unsafe void* OdDbRevolveOptions_deletingDtor(OdDbRevolveOptions* self, uint flags) {
         OdDbRevolveOptions_dtor(self);
         if ((flags & 1u) != 0u) {
-            delete((void*)self);
+            delete(self);
         }
-        return (void*)self;
+        return self;
     }
     internal static unsafe OdDbRotatedDimensionPtr* OdDbRotatedDimensionPtr_ctor(OdDbRotatedDimensionPtr* ptr, OdRxObjectPtr* pObject) {
         *(int*)ptr = 0;
@@ -551,7 +551,7 @@ internal partial class Module1 {
     /// 5 elements move 20 bytes.
     /// </summary>
     internal static unsafe void Int_moveRange(int* pDestination, int* pSource, uint numElements) {
-        memmove((void*)pDestination, (void*)pSource, numElements << 2);
+        memmove(pDestination, pSource, numElements << 2);
     }
     /// <summary>
     /// Plain ints need no constructor; the value is simply copied in.
@@ -618,7 +618,7 @@ internal partial class Module1 {
             completed = true;
         } finally {
             if (!completed) {
-                delete((void*)original, (void*)pObject);
+                delete(original, pObject);
             }
         }
     }
@@ -633,9 +633,9 @@ internal partial class Module1 {
     internal static unsafe void* OdDbSweepOptions_deletingDtor(OdDbSweepOptions* self, uint flags) {
         OdDbSweepOptions_dtor(self);
         if ((flags & 1u) != 0u) {
-            delete((void*)self);
+            delete(self);
         }
-        return (void*)self;
+        return self;
     }
     internal static unsafe OdDbSymbolTableIterator* OdDbSymbolTableIteratorPtr_get(OdDbSymbolTableIteratorPtr* ptr) {
         return (OdDbSymbolTableIterator*)*(int*)ptr;
@@ -818,9 +818,9 @@ internal partial class Module1 {
         // Deleting destructor. Memory is freed only when bit 0 of flags is set.
         OdUnderlayLayer_dtor(self);
         if ((flags & 1u) != 0u) {
-            delete((void*)self);
+            delete(self);
         }
-        return (void*)self;
+        return self;
     }
     internal static unsafe OdDbDwfReferencePtr* OdDbDwfReferencePtr_ctor(OdDbDwfReferencePtr* ptr, OdRxObjectPtr* pObject) {
         *(int*)ptr = 0;
