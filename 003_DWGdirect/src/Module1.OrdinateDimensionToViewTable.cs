@@ -715,20 +715,20 @@ internal partial class Module1 {
         OdRxObject_dtor((OdRxObject*)self);
     }
     internal static unsafe OdRxClass* OdTransaction_desc() {
-        return ida;
+        return OdTransactionClass;
     }
     internal static unsafe OdRxClass* OdTransaction_isA(OdTransaction* self) {
-        return ida;
+        return OdTransactionClass;
     }
     internal static unsafe OdRxObject* OdTransaction_queryX(OdTransaction* self, OdRxClass* protocolClass) {
         // Protocol queries are forwarded to OdTransaction_queryXImpl.
         return OdTransaction_queryXImpl(self, protocolClass);
     }
     internal static unsafe OdRxClass* OdDbTransactionManager_desc() {
-        return idb;
+        return OdDbTransactionManagerClass;
     }
     internal static unsafe OdRxClass* OdDbTransactionManager_isA(OdDbTransactionManager* self) {
-        return idb;
+        return OdDbTransactionManagerClass;
     }
     internal static unsafe OdRxObject* OdDbTransactionManager_queryX(OdDbTransactionManager* self, OdRxClass* protocolClass) {
         return OdDbTransactionManager_queryXImpl(self, protocolClass);

@@ -114,14 +114,14 @@ unsafe partial class Module1
     internal static void OdDbTransactionManagerImpl_dtor(OdDbTransactionManagerImpl* self) => Kernel.Forget(self);
 
     // The kernel's class descriptions of a transaction and of the transaction manager.
-    internal static OdRxClass* ida => Kernel.Class("OdTransaction");
+    internal static OdRxClass* OdTransactionClass => Kernel.Class("OdTransaction");
 
-    internal static OdRxClass* idb => Kernel.Class("OdDbTransactionManager");
+    internal static OdRxClass* OdDbTransactionManagerClass => Kernel.Class("OdDbTransactionManager");
 
     /// <summary>The object itself when its class is the class asked for or derives from it, else null.</summary>
-    internal static OdRxObject* OdTransaction_queryXImpl(OdTransaction* self, OdRxClass* protocolClass) => QueryX(self, ida, protocolClass);
+    internal static OdRxObject* OdTransaction_queryXImpl(OdTransaction* self, OdRxClass* protocolClass) => QueryX(self, OdTransactionClass, protocolClass);
 
-    internal static OdRxObject* OdDbTransactionManager_queryXImpl(OdDbTransactionManager* self, OdRxClass* protocolClass) => QueryX(self, idb, protocolClass);
+    internal static OdRxObject* OdDbTransactionManager_queryXImpl(OdDbTransactionManager* self, OdRxClass* protocolClass) => QueryX(self, OdDbTransactionManagerClass, protocolClass);
 
     private static OdRxObject* QueryX(void* self, OdRxClass* cls, OdRxClass* protocolClass)
     {

@@ -24,9 +24,7 @@ namespace DWGdirect
           // Each read returns a fresh copy, so changes to it only reach the surface when it is
           // assigned back through the setter.
           LoftOptions val = new LoftOptions();
-          OdDbLoftOptions* p_val;
-          p_val = ((OdDbLoftOptions*)val.UnmanagedObject.ToPointer());
-          Interop.LoftedSurface_getLoftOptions(GetImpObj(), p_val);
+          Interop.LoftedSurface_getLoftOptions(GetImpObj(), (OdDbLoftOptions*)val.UnmanagedObject.ToPointer());
           return val;
         }
         set
