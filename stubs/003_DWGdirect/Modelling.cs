@@ -99,20 +99,20 @@ public static unsafe partial class Interop
 
     internal static void delete(void* p) => Kernel.Free(p);
 
-    internal static OdDbLoftOptions* oblo_constructor(OdDbLoftOptions* pMem) => (OdDbLoftOptions*)Modelling.Construct(pMem);
+    internal static OdDbLoftOptions* LoftOptions_constructor(OdDbLoftOptions* pMem) => (OdDbLoftOptions*)Modelling.Construct(pMem);
 
-    internal static OdDbLoftOptions* oblo_copy(OdDbLoftOptions* pMem, OdDbLoftOptions* source) => (OdDbLoftOptions*)Modelling.Copy(pMem, source);
+    internal static OdDbLoftOptions* LoftOptions_copy(OdDbLoftOptions* pMem, OdDbLoftOptions* source) => (OdDbLoftOptions*)Modelling.Copy(pMem, source);
 
-    internal static void oblo_destructor(OdDbLoftOptions* self) => Modelling.Destruct(self);
+    internal static void LoftOptions_destructor(OdDbLoftOptions* self) => Modelling.Destruct(self);
 
-    internal static int oblo_checkPathCurve(OdDbLoftOptions* self, OdDbEntity* pathCurve, bool displayErrorMessages)
+    internal static int LoftOptions_checkPathCurve(OdDbLoftOptions* self, OdDbEntity* pathCurve, bool displayErrorMessages)
         => (int)Modelling.CheckCurve(pathCurve, out _, out _);
 
     /// <summary>
     /// Every cross section, guide and the path (when given) must be a curve; the flags tell whether
     /// all cross sections are open, closed, planar.
     /// </summary>
-    internal static int oblo_checkLoftCurves(OdDbLoftOptions* self, OdDbEntity** crossSections, int crossSectionCount, OdDbEntity** guides, int guideCount,
+    internal static int LoftOptions_checkLoftCurves(OdDbLoftOptions* self, OdDbEntity** crossSections, int crossSectionCount, OdDbEntity** guides, int guideCount,
         OdDbEntity* pathCurve, out bool allOpen, out bool allClosed, out bool allPlanar, bool displayErrorMessages)
     {
         allOpen = allClosed = allPlanar = true;

@@ -9,7 +9,7 @@ namespace DWGdirect.DatabaseServices
     /// by this wrapper.
     /// </summary>
     unsafe public LoftOptions()
-      : this(new IntPtr(Interop.oblo_constructor((OdDbLoftOptions*)Interop.@new(8u))), true)
+      : this(new IntPtr(Interop.LoftOptions_constructor((OdDbLoftOptions*)Interop.@new(8u))), true)
     {
     }
   }

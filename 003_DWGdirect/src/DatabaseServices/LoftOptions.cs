@@ -26,7 +26,7 @@ namespace DWGdirect.DatabaseServices
     {
       // Any native result other than eOk is turned into a Runtime.Exception that carries the same
       // status value.
-      Int32 wrappedResult = Interop.oblo_checkPathCurve(GetImpObj(), pathCurve.GetImpObj(), displayErrorMessages);
+      Int32 wrappedResult = Interop.LoftOptions_checkPathCurve(GetImpObj(), pathCurve.GetImpObj(), displayErrorMessages);
       if (OdResult.eOk != (OdResult)wrappedResult)
       {
         throw new Runtime.Exception((ErrorStatus)wrappedResult);
@@ -55,7 +55,7 @@ namespace DWGdirect.DatabaseServices
       try
       {
         // When the allocation returned null, no copy is attempted and cloned stays null.
-        cloned = (null == tmpVar) ? null : Interop.oblo_copy(tmpVar, GetImpObj());
+        cloned = (null == tmpVar) ? null : Interop.LoftOptions_copy(tmpVar, GetImpObj());
       }
       catch
       {
@@ -78,7 +78,7 @@ namespace DWGdirect.DatabaseServices
       {
         // The native destructor must run before delete frees the storage, in the same order the
         // clone built it.
-        Interop.oblo_destructor(thisObj);
+        Interop.LoftOptions_destructor(thisObj);
         Interop.delete(thisObj);
       }
     }

@@ -43,7 +43,7 @@ namespace DWGdirect.DatabaseServices
    OdDbEntity*[] guides = Native(guideCurves);
    fixed (OdDbEntity** pCrossSections = crossSections, pGuides = guides)
    {
-    Runtime.Interop.Check(Interop.oblo_checkLoftCurves(options.GetImpObj(), pCrossSections, crossSections.Length, pGuides, guides.Length,
+    Runtime.Interop.Check(Interop.LoftOptions_checkLoftCurves(options.GetImpObj(), pCrossSections, crossSections.Length, pGuides, guides.Length,
      pathCurve == null ? null : pathCurve.GetImpObj(), out m_allOpen, out m_allClosed, out m_allPlanar, displayErrorMessages));
    }
   }
