@@ -4,9 +4,9 @@ using ATL;
 
 internal static unsafe class Module1
 {
-    internal static void clt(NativeHandle* p, NativeHandle* t) => *(int*)p = *(int*)t;
+    internal static void NativeHandle_copyFrom(NativeHandle* p, NativeHandle* t) => *(int*)p = *(int*)t;
 
-    internal static void clu(NativeHandle* p) => *(int*)p = 0;
+    internal static void NativeHandle_release(NativeHandle* p) => *(int*)p = 0;
 }
 
 /// <summary>The native binding that CManagedInteropDS holds by pointer.</summary>

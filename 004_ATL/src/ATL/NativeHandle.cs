@@ -10,11 +10,11 @@ namespace ATL
     {
         public static void CopyFrom(NativeHandle* p, NativeHandle* t)
         {
-            Module1.clt(p, t);
+            Module1.NativeHandle_copyFrom(p, t);
         }
         public static void Release(NativeHandle* p)
         {
-            Module1.clu(p);
+            Module1.NativeHandle_release(p);
         }
     }
 }
