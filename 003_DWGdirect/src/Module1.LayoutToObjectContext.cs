@@ -309,9 +309,9 @@ unsafe partial class Module1
     DWGdirect.DatabaseServices.OdMgObjectReactor* self,
     OdDbObjectId* objectId)
   {
-    DWGdirect.DatabaseServices.ObjectId objectId1 = new DWGdirect.DatabaseServices.ObjectId(objectId);
+    DWGdirect.DatabaseServices.ObjectId closedId = new DWGdirect.DatabaseServices.ObjectId(objectId);
     GCHandle gcHandle = GCHandle.FromIntPtr(new IntPtr(*(int*) ((byte*) self + 4)));
-    ((DWGdirect.DatabaseServices.DBObjectEventExtender) gcHandle.Target).raise_ObjectClosed(null, new DWGdirect.DatabaseServices.ObjectClosedEventArgs(objectId1));
+    ((DWGdirect.DatabaseServices.DBObjectEventExtender) gcHandle.Target).raise_ObjectClosed(null, new DWGdirect.DatabaseServices.ObjectClosedEventArgs(closedId));
   }
   [System.Diagnostics.DebuggerStepThrough]
   internal static unsafe DBObjectEventExtenderRoot* DBObjectEventExtenderRoot_assign(DBObjectEventExtenderRoot* self, DWGdirect.DatabaseServices.DBObjectEventExtender t)

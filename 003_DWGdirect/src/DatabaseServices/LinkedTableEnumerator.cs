@@ -44,13 +44,12 @@ namespace DWGdirect.DatabaseServices
     public sealed override bool MoveNext()
     {
       // The row flag wins: if both row and column flags are set, only rows are iterated.
-      TableEnumeratorOption option = this.eOptions;
-      if ((option & TableEnumeratorOption.IterateRows) != 0)
+      if ((this.eOptions & TableEnumeratorOption.IterateRows) != 0)
       {
         this.iRow = this.iRow + 1;
         return this.iRow < this.cTable.NumberOfRows;
       }
-      if ((option & TableEnumeratorOption.IterateColumns) != 0)
+      if ((this.eOptions & TableEnumeratorOption.IterateColumns) != 0)
       {
         this.iCol = this.iCol + 1;
         return this.iCol < this.cTable.NumberOfColumns;
@@ -68,15 +67,14 @@ namespace DWGdirect.DatabaseServices
         if (this.IsValidCell())
         {
           CellStates cellState = this.cTable.GetCellState(this.iRow, this.iCol);
-          TableEnumeratorOption options2 = this.eOptions;
           // Cells with read-only content or format are skipped when asked, and the loop goes on to
           // the next cell.
-          if ((options2 & TableEnumeratorOption.SkipReadOnlyContent) != 0)
+          if ((this.eOptions & TableEnumeratorOption.SkipReadOnlyContent) != 0)
           {
             if ((cellState & CellStates.ContentReadOnly) != 0)
               continue;
           }
-          if ((options2 & TableEnumeratorOption.SkipReadOnlyFormat) == 0 || (cellState & CellStates.FormatReadOnly) == 0)
+          if ((this.eOptions & TableEnumeratorOption.SkipReadOnlyFormat) == 0 || (cellState & CellStates.FormatReadOnly) == 0)
             break;
         }
         else

@@ -18,8 +18,7 @@ namespace DWGdirect.DatabaseServices {
 
     #region RevolveOptionsCheckRevolveCurveOut CheckRevolveCurve(Entity ent, Point3d axisPnt, Vector3d axisDir, bool displayErrorMessages) 
     public RevolveOptionsCheckRevolveCurveOut CheckRevolveCurve(Entity ent, Point3d axisPnt, Vector3d axisDir, bool displayErrorMessages) {
-      RevolveOptionsCheckRevolveCurveOut res = new RevolveOptionsCheckRevolveCurveOut(this, ent, axisPnt, axisDir,  displayErrorMessages);
-      return res;
+      return new RevolveOptionsCheckRevolveCurveOut(this, ent, axisPnt, axisDir,  displayErrorMessages);
     }
     #endregion
 

@@ -30,8 +30,7 @@ namespace DWGdirect.DatabaseServices {
 
     #region SweepOptionsCheckSweepCurveOut CheckSweepCurve(Entity pathEnt, bool displayErrorMessages)
     public SweepOptionsCheckSweepCurveOut CheckSweepCurve(Entity sweepEnt, bool displayErrorMessages) {
-      SweepOptionsCheckSweepCurveOut res = new SweepOptionsCheckSweepCurveOut(this, sweepEnt, displayErrorMessages);
-      return res;
+      return new SweepOptionsCheckSweepCurveOut(this, sweepEnt, displayErrorMessages);
     }
     #endregion
 

@@ -88,8 +88,7 @@ namespace DWGdirect.GraphicsInterface
             {
                 // The getter returns a managed copy, so changing it does not touch the boundary.
                 // Assign the property to write back.
-                Vector3d vectord = new Vector3d(&this.GetImpObj()->_m_vNormal);
-                return vectord;
+                return new Vector3d(&this.GetImpObj()->_m_vNormal);
             }
             set
             {
@@ -105,8 +104,7 @@ namespace DWGdirect.GraphicsInterface
         {
             get
             {
-                Point3d pointd = new Point3d(&this.GetImpObj()->_m_ptPoint);
-                return pointd;
+                return new Point3d(&this.GetImpObj()->_m_ptPoint);
             }
             set
             {
