@@ -17,7 +17,7 @@ namespace DWGdirect.GraphicsInterface
 
         internal unsafe OdGiClipBoundary* GetImpObj()
         {
-            return (OdGiClipBoundary*)((void*)base.UnmanagedObject);
+            return (OdGiClipBoundary*)base.UnmanagedObject;
         }
 
         public unsafe double BackClipZ

@@ -68,8 +68,7 @@ namespace DWGdirect.GraphicsInterface
     [return: MarshalAs( UnmanagedType.U1 )]
     public bool IsEqualTo( FrontAndBackClipping a )
     {
-      Tolerance tol = Tolerance.Global;
-      return IsEqualTo( a, tol );
+      return IsEqualTo( a, Tolerance.Global );
     }
 
     public override int GetHashCode()
@@ -84,15 +83,13 @@ namespace DWGdirect.GraphicsInterface
     [return: MarshalAs( UnmanagedType.U1 )]
     public static bool operator ==( FrontAndBackClipping a, FrontAndBackClipping b )
     {
-      Tolerance tol = Tolerance.Global;
-      return a.IsEqualTo( b, tol );
+      return a.IsEqualTo( b, Tolerance.Global );
     }
 
     [return: MarshalAs( UnmanagedType.U1 )]
     public static bool operator !=( FrontAndBackClipping a, FrontAndBackClipping b )
     {
-      Tolerance tol = Tolerance.Global;
-      return !a.IsEqualTo( b, tol );
+      return !a.IsEqualTo( b, Tolerance.Global );
     }
     #endregion
   }

@@ -38,7 +38,7 @@ namespace DWGdirect.GraphicsInterface
 
         internal unsafe OdGiLightAttenuation* GetImpObj()
         {
-            return (OdGiLightAttenuation*)((void*)base.UnmanagedObject);
+            return (OdGiLightAttenuation*)base.UnmanagedObject;
         }
 
         public unsafe void SetLimits(double startLimit, double endLimit)

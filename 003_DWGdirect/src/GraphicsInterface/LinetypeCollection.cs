@@ -39,10 +39,10 @@ namespace DWGdirect.GraphicsInterface
     {
         internal unsafe OdArray_OdGiEdgeStyle_LineType* GetImpObj()
         {
-            return (OdArray_OdGiEdgeStyle_LineType*)((void*)base.UnmanagedObject);
+            return (OdArray_OdGiEdgeStyle_LineType*)base.UnmanagedObject;
         }
 
-        internal LinetypeCollection(IntPtr unamanagedPointer, bool autoDelete) : base(unamanagedPointer, autoDelete)
+        internal LinetypeCollection(IntPtr unmanagedPointer, bool autoDelete) : base(unmanagedPointer, autoDelete)
         {
         }
 
@@ -53,9 +53,8 @@ namespace DWGdirect.GraphicsInterface
 
         public unsafe void Clear()
         {
-            OdArray_OdGiEdgeStyle_LineType* typePtr = this.GetImpObj();
-            OdGiEdgeStyle.LineType* item = typePtr->GetData();
-            OdArray_OdGiEdgeStyle_LineType.resize(typePtr, 0, item);
+            OdArray_OdGiEdgeStyle_LineType* array = this.GetImpObj();
+            OdArray_OdGiEdgeStyle_LineType.resize(array, 0, array->GetData());
         }
 
         /// <summary>

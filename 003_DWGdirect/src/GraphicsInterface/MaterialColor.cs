@@ -16,7 +16,7 @@ namespace DWGdirect.GraphicsInterface
 
         internal unsafe OdGiMaterialColor* GetImpObj()
         {
-            return (OdGiMaterialColor*)((void*)base.UnmanagedObject);
+            return (OdGiMaterialColor*)base.UnmanagedObject;
         }
 
         public sealed override unsafe bool Equals(object other)

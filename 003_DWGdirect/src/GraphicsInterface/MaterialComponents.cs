@@ -20,7 +20,7 @@ namespace DWGdirect.GraphicsInterface
         {
             // autoDelete is false, so this wrapper never frees the colour, which still belongs to
             // the native owner.
-            this.m_color = new MaterialColor((IntPtr) ((void*) color), false);
+            this.m_color = new MaterialColor((IntPtr)color, false);
             // A null native map leaves m_map null.
             this.m_map = MaterialMap.Create(map);
         }
@@ -290,7 +290,7 @@ namespace DWGdirect.GraphicsInterface
         {
             this.m_map = MaterialMap.Create(map);
             this.m_gloss = gloss;
-            this.m_color = new MaterialColor((IntPtr) ((void*) color), false);
+            this.m_color = new MaterialColor((IntPtr)color, false);
         }
 
         public override int GetHashCode()

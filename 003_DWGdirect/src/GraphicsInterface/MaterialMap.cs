@@ -12,7 +12,7 @@ namespace DWGdirect.GraphicsInterface
 
         internal unsafe OdGiMaterialMap* GetImpObj()
         {
-            return (OdGiMaterialMap*)((void*)base.UnmanagedObject);
+            return (OdGiMaterialMap*)base.UnmanagedObject;
         }
 
         /// <summary>

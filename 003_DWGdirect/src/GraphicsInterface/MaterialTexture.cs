@@ -11,7 +11,7 @@ namespace DWGdirect.GraphicsInterface
     {
         internal unsafe OdGiMaterialTexture* GetImpObj()
         {
-            return (OdGiMaterialTexture*)((void*)base.UnmanagedObject);
+            return (OdGiMaterialTexture*)base.UnmanagedObject;
         }
 
         protected internal MaterialTexture(IntPtr unmanagedPointer, bool autoDelete) : base(unmanagedPointer, autoDelete)

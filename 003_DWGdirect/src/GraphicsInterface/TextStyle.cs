@@ -16,7 +16,7 @@ namespace DWGdirect.GraphicsInterface
 
         internal unsafe OdGiTextStyle* GetImpObj()
         {
-            return (OdGiTextStyle*)((void*)base.UnmanagedObject);
+            return (OdGiTextStyle*)base.UnmanagedObject;
         }
 
         /// <summary>
