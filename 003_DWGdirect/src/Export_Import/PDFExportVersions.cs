@@ -16,7 +16,7 @@ namespace DWGdirect.Export_Import
 		/// <summary>
 		/// Alias of the newest version, 16. Printing 16 may yield either name.
 		/// </summary>
-		Last = 16,
+		Last = PDFv1_6,
 		PDFv1_6 = 16,
 		PDFv1_5 = 15,
 		PDFv1_4 = 14,

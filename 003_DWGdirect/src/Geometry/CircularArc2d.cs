@@ -36,20 +36,17 @@ namespace DWGdirect.Geometry
     /// </summary>
     unsafe public Line2d GetTangent(Point2d point)
     {
-      Tolerance tolDefault = Tolerance.Global;
-      return GetTangent(point, tolDefault);
+      return GetTangent(point, Tolerance.Global);
     }
 
     unsafe public Point2d[] IntersectWith(LinearEntity2d line)
     {
-      Tolerance tolDefault = Tolerance.Global;
-      return IntersectWith(line, tolDefault);
+      return IntersectWith(line, Tolerance.Global);
     }
 
     unsafe public Point2d[] IntersectWith(CircularArc2d arc)
     {
-      Tolerance tolDefault = Tolerance.Global;
-      return IntersectWith(arc, tolDefault);
+      return IntersectWith(arc, Tolerance.Global);
     }
 
     /// <summary>
@@ -62,8 +59,7 @@ namespace DWGdirect.Geometry
 
     unsafe public Boolean IsInside(Point2d point)
     {
-      Tolerance tolDefault = Tolerance.Global;
-      IsInside(point, tolDefault);
+      IsInside(point, Tolerance.Global);
       return false;
     }
 

@@ -33,44 +33,37 @@ namespace DWGdirect.Geometry
     /// </summary>
     unsafe public Point3d[] ClosestPointToPlane(PlanarEntity plane)
     {
-      Tolerance tolDefault = Tolerance.Global;
-      return ClosestPointToPlane(plane, tolDefault);
+      return ClosestPointToPlane(plane, Tolerance.Global);
     }
 
     unsafe public Line3d GetTangent(Point3d pointValue)
     {
-      Tolerance tolDefault = Tolerance.Global;
-      return GetTangent(pointValue, tolDefault);
+      return GetTangent(pointValue, Tolerance.Global);
     }
 
     unsafe public Point3d[] IntersectWith(PlanarEntity plane)
     {
-      Tolerance tolDefault = Tolerance.Global;
-      return IntersectWith(plane, tolDefault);
+      return IntersectWith(plane, Tolerance.Global);
     }
 
     unsafe public Point3d[] IntersectWith(LinearEntity3d line)
     {
-      Tolerance tolDefault = Tolerance.Global;
-      return IntersectWith(line, tolDefault);
+      return IntersectWith(line, Tolerance.Global);
     }
 
     unsafe public Point3d[] IntersectWith(CircularArc3d arc)
     {
-      Tolerance tolDefault = Tolerance.Global;
-      return IntersectWith(arc, tolDefault);
+      return IntersectWith(arc, Tolerance.Global);
     }
 
     unsafe public Boolean IsInside(Point3d pointValue)
     {
-      Tolerance tolDefault = Tolerance.Global;
-      return IsInside(pointValue, tolDefault);
+      return IsInside(pointValue, Tolerance.Global);
     }
 
     unsafe public Point3d[] ProjectedIntersectWith(LinearEntity3d line, Vector3d projectionDirection)
     {
-      Tolerance tolDefault = Tolerance.Global;
-      return ProjectedIntersectWith(line, projectionDirection, tolDefault);
+      return ProjectedIntersectWith(line, projectionDirection, Tolerance.Global);
     }
 
     unsafe private CircularArc3d(IntPtr unmanagedPointer, Boolean autoDelete)

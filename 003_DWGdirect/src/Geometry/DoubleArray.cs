@@ -52,11 +52,11 @@ namespace DWGdirect.Geometry
         {
             if (range is null)
                 throw new ArgumentNullException("range");
-            int hint = range.Length + m_count;
-            if (m_imp.Length < hint)
-                Grow(hint);
+            int newCount = range.Length + m_count;
+            if (m_imp.Length < newCount)
+                Grow(newCount);
             Array.Copy(range, 0, m_imp, m_count, range.Length);
-            m_count = hint;
+            m_count = newCount;
         }
 
         public virtual void Clear()

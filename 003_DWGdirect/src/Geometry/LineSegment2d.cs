@@ -33,8 +33,7 @@ namespace DWGdirect.Geometry
     /// </summary>
     unsafe public Double GetSegmentLength(Double fromParameter, Double toParameter)
     {
-      Tolerance tolDefault = Tolerance.Global;
-      return GetSegmentLength(fromParameter, toParameter, tolDefault);
+      return GetSegmentLength(fromParameter, toParameter, Tolerance.Global);
     }
 
     unsafe private LineSegment2d(IntPtr unmanagedPointer, Boolean autoDelete)

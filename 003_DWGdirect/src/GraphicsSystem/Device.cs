@@ -102,7 +102,7 @@ namespace DWGdirect.GraphicsSystem
         {
           // A new array is filled on every access, so changes to a returned array never reach
           // later reads.
-          Color[] returnConstruct = new Color[256];
+          Color[] palette = new Color[256];
           // The native table is read as 256 consecutive 32-bit entries. The array index equals the
           // entry index.
           uint* pValues = Internal.Module1.odcmAcadLightPalette();
@@ -115,15 +115,14 @@ namespace DWGdirect.GraphicsSystem
               // blue from the third. Blue is read through a byte pointer at offset 2, which equals
               // (val >> 16) & 0xFF only on a little-endian process. For example, 0x11223344 gives
               // A 0x11, R 0x44, G 0x33, B 0x22.
-              Color unit = Color.FromArgb( (int)(byte)( val >> 24 ),
-                                           (int)( byte )( val >> 0 ),
-                                           (int)( byte )( val >> 8 ),
-                                           (int)( byte )( *( ( byte* )pValues +
-                                                           i * sizeof( uint ) + 2 ) ) );
-              returnConstruct[i] = unit;
+              palette[i] = Color.FromArgb( ( byte )( val >> 24 ),
+                                           ( byte )( val >> 0 ),
+                                           ( byte )( val >> 8 ),
+                                           *( ( byte* )pValues +
+                                                           i * sizeof( uint ) + 2 ) );
             }
           }
-          return returnConstruct;
+          return palette;
         }
       }
     }
@@ -138,20 +137,19 @@ namespace DWGdirect.GraphicsSystem
       {
         unsafe
         {
-          Color[] returnConstruct = new Color[256];
+          Color[] palette = new Color[256];
           // Same entry layout and byte mapping as LightPalette.
           uint* pValues = Internal.Module1.odcmAcadDarkPalette();
           for( int i = 0; i < 256; i++ )
           {
             uint val = *( pValues + i );
-            Color unit = Color.FromArgb( (int)( byte )( val >> 24 ),
-                                          (int)( byte )( val >> 0 ),
-                                          (int)( byte )( val >> 8 ),
-                                          (int)( byte )( *( ( byte* )pValues +
-                                                          i * sizeof( uint ) + 2 ) ) );
-            returnConstruct[i] = unit;
+            palette[i] = Color.FromArgb( ( byte )( val >> 24 ),
+                                          ( byte )( val >> 0 ),
+                                          ( byte )( val >> 8 ),
+                                          *( ( byte* )pValues +
+                                                          i * sizeof( uint ) + 2 ) );
           }
-          return returnConstruct;
+          return palette;
         }
       }
     }
