@@ -429,7 +429,7 @@ namespace DWGdirect.Export_Import
 		/// labels for both in one switch will not compile. Each value is ten times the major
 		/// version plus the minor version, e.g. PDFv1_4 = 14.
 		/// </summary>
-		Last = 16,
+		Last = PDFv1_6,
 		PDFv1_6 = 16,
 		PDFv1_5 = 15,
 		PDFv1_4 = 14,
