@@ -28,17 +28,13 @@ namespace DWGdirect.DatabaseServices {
 			// surface.
 			get {
 				SweepOptions res = new SweepOptions();
-				OdDbSweepOptions* pRes;
-				pRes = (OdDbSweepOptions*)res.UnmanagedObject.ToPointer();
-				GetImpObj()->getSweepOptions(pRes);
+				GetImpObj()->getSweepOptions((OdDbSweepOptions*)res.UnmanagedObject.ToPointer());
 				return res;
 			}
 			// A null value throws NullReferenceException when its UnmanagedObject is read, before
 			// the native call.
 			set {
-				OdDbSweepOptions* pOptions;
-				pOptions = (OdDbSweepOptions*)value.UnmanagedObject.ToPointer();
-				GetImpObj()->setSweepOptions(pOptions);
+				GetImpObj()->setSweepOptions((OdDbSweepOptions*)value.UnmanagedObject.ToPointer());
 			}
 		}
 	}

@@ -48,11 +48,11 @@ namespace DWGdirect.DatabaseServices
             {
                 // A new array replaces m_children. An array read earlier from Children keeps the
                 // old contents.
-                Field[] new_ = new Field[len + 1];
-                Array.Copy(old, 0, new_, 0, i);
-                Array.Copy(old, i, new_, i + 1, old.Length - i);
-                new_[i] = field;
-                m_children = new_;
+                Field[] newChildren = new Field[len + 1];
+                Array.Copy(old, 0, newChildren, 0, i);
+                Array.Copy(old, i, newChildren, i + 1, old.Length - i);
+                newChildren[i] = field;
+                m_children = newChildren;
             }
             else
             {

@@ -33,8 +33,7 @@ namespace DWGdirect.DatabaseServices
   /// </summary>
   internal unsafe OdDbHelix* GetImpObj()
   {
-   IntPtr impObj = UnmanagedObject;
-   return (OdDbHelix*)impObj.ToPointer();
+   return (OdDbHelix*)UnmanagedObject.ToPointer();
   }
   #endregion
 

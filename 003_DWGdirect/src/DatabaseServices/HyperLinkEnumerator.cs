@@ -49,8 +49,7 @@ namespace DWGdirect.DatabaseServices
         // item.
         if (this.m_i >= 0)
         {
-          int count = this.m_col.Count;
-          if (this.m_i < count)
+          if (this.m_i < this.m_col.Count)
             return this.m_col[this.m_i];
         }
         throw new InvalidOperationException();

@@ -25,8 +25,7 @@ namespace DWGdirect.DatabaseServices
 
     internal unsafe OdDbIdMappingIter* GetImpObj()
     {
-   IntPtr impObj = UnmanagedObject;
-   return (OdDbIdMappingIter*)impObj.ToPointer();
+   return (OdDbIdMappingIter*)UnmanagedObject.ToPointer();
     }
     #endregion
 

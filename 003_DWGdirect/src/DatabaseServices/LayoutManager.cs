@@ -38,8 +38,7 @@ namespace DWGdirect.DatabaseServices
 
   internal unsafe OdDbLayoutManager* GetImpObj()
   {
-   IntPtr impObj = UnmanagedObject;
-   return (OdDbLayoutManager*)impObj.ToPointer();
+   return (OdDbLayoutManager*)UnmanagedObject.ToPointer();
 
   }
   #endregion

@@ -27,8 +27,7 @@ namespace DWGdirect.DatabaseServices
 
   internal unsafe OdDbLight* GetImpObj()
   {
-   IntPtr impObj = UnmanagedObject;
-   return (OdDbLight*)impObj.ToPointer();
+   return (OdDbLight*)UnmanagedObject.ToPointer();
   }
 
   /// <summary>

@@ -49,26 +49,25 @@ namespace DWGdirect.DatabaseServices
     unsafe public Object Clone()
     {
       OdDbLoftOptions* cloned;
-      OdDbLoftOptions* tmpVar;
+      OdDbLoftOptions* pMem;
       // Raw native storage is allocated first and the copy is built into it afterwards.
-      tmpVar = (OdDbLoftOptions*)Interop.@new(8u);
+      pMem = (OdDbLoftOptions*)Interop.@new(8u);
       try
       {
         // When the allocation returned null, no copy is attempted and cloned stays null.
-        cloned = (null == tmpVar) ? null : Interop.LoftOptions_copy(tmpVar, GetImpObj());
+        cloned = (null == pMem) ? null : Interop.LoftOptions_copy(pMem, GetImpObj());
       }
       catch
       {
         // If the copy throws, the raw storage is freed here, because no wrapper owns it yet.
-        if (null != tmpVar)
+        if (null != pMem)
         {
-          Interop.delete(tmpVar);
+          Interop.delete(pMem);
         }
         throw;
       }
-      IntPtr cloned_cpp = new IntPtr(cloned);
       // autoDelete is true, so the new wrapper owns the copy and frees it when disposed.
-      return new LoftOptions(cloned_cpp, true);
+      return new LoftOptions(new IntPtr(cloned), true);
     }
 
     unsafe protected sealed override void DeleteUnmanagedObject()

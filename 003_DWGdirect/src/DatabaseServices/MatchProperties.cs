@@ -18,8 +18,7 @@ namespace DWGdirect.DatabaseServices
 
         internal unsafe OdDbMatchProperties* GetImpObj()
         {
-            IntPtr impObj = UnmanagedObject;
-            return (OdDbMatchProperties*)impObj.ToPointer();
+            return (OdDbMatchProperties*)UnmanagedObject.ToPointer();
         }
         #endregion
 

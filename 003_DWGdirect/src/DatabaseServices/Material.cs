@@ -30,8 +30,7 @@ namespace DWGdirect.DatabaseServices
         /// </summary>
         internal unsafe OdDbMaterial* GetImpObj()
         {
-            IntPtr impObj = UnmanagedObject;
-            return (OdDbMaterial*)impObj.ToPointer();
+            return (OdDbMaterial*)UnmanagedObject.ToPointer();
         }
         #endregion
 

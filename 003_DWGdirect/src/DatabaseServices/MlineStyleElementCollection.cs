@@ -44,10 +44,9 @@ namespace DWGdirect.DatabaseServices
         int i = 0;
         do
         {
-          MlineStyleElement element = this[i];
           // Elements are stored from index onwards, so the array needs room for index plus Count
           // entries.
-          arr.SetValue(element, i + index);
+          arr.SetValue(this[i], i + index);
           i++;
         }
         while (i < count);

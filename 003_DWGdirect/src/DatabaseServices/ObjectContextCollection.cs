@@ -41,7 +41,7 @@ namespace DWGdirect.DatabaseServices
     /// </summary>
     IEnumerator IEnumerable.GetEnumerator()
     {
-      return (IEnumerator) this.IEnumerable_GetEnumerator();
+      return this.IEnumerable_GetEnumerator();
     }
 
     #endregion

@@ -21,8 +21,7 @@ namespace DWGdirect.DatabaseServices
   /// </summary>
   internal unsafe OdDbGraph* GetImpObj()
   {
-   IntPtr impObj = UnmanagedObject;
-   return (OdDbGraph*)impObj.ToPointer();
+   return (OdDbGraph*)UnmanagedObject.ToPointer();
 
   }
   #endregion

@@ -21,8 +21,7 @@ namespace DWGdirect.DatabaseServices
   internal unsafe OdDbObjectOverrule* GetImpObj()
   {
 
-   IntPtr impObj = UnmanagedObject;
-   return (OdDbObjectOverrule*)impObj.ToPointer();
+   return (OdDbObjectOverrule*)UnmanagedObject.ToPointer();
   }
 
   /// <summary>

@@ -21,8 +21,7 @@ namespace DWGdirect.DatabaseServices
   /// </summary>
   internal unsafe OdDbOsnapOverrule* GetImpObj()
   {
-   IntPtr impObj = UnmanagedObject;
-   return (OdDbOsnapOverrule*)impObj.ToPointer();
+   return (OdDbOsnapOverrule*)UnmanagedObject.ToPointer();
   }
 
   /// <summary>

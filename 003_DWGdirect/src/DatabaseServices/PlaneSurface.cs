@@ -20,8 +20,7 @@ namespace DWGdirect.DatabaseServices
   /// </summary>
   internal unsafe OdDbPlaneSurface* GetImpObj()
   {
-   IntPtr impObj = UnmanagedObject;
-   return (OdDbPlaneSurface*)impObj.ToPointer();
+   return (OdDbPlaneSurface*)UnmanagedObject.ToPointer();
 
   }
   #endregion

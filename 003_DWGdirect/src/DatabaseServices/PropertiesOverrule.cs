@@ -20,8 +20,7 @@ namespace DWGdirect.DatabaseServices
   /// </summary>
   internal unsafe OdDbPropertiesOverrule* GetImpObj()
   {
-   IntPtr impObj = UnmanagedObject;
-   return (OdDbPropertiesOverrule*)impObj.ToPointer();
+   return (OdDbPropertiesOverrule*)UnmanagedObject.ToPointer();
 
   }
 
@@ -30,8 +29,7 @@ namespace DWGdirect.DatabaseServices
   /// </summary>
   public virtual unsafe void List(Entity entity)
   {
-   OdDbEntity* impObj = entity.GetImpObj();
-   Module1.PropertiesOverrule_list(GetImpObj(), impObj);
+   Module1.PropertiesOverrule_list(GetImpObj(), entity.GetImpObj());
    
   }
 

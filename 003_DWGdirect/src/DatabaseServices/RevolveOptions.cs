@@ -40,8 +40,7 @@ namespace DWGdirect.DatabaseServices {
         Marshal.FreeHGlobal((IntPtr)pMem);
         throw;
       }
-      IntPtr retValue = new IntPtr(pRes);
-      return new RevolveOptions(retValue, true);
+      return new RevolveOptions(new IntPtr(pRes), true);
     }
     #endregion
 

@@ -40,16 +40,12 @@ namespace DWGdirect.DatabaseServices {
 			// Returns a new RevolveOptions whose native object getRevolveOptions fills in.
 			get {
 				RevolveOptions res = new RevolveOptions();
-				OdDbRevolveOptions* pRes;
-				pRes = (OdDbRevolveOptions*)res.UnmanagedObject.ToPointer();
-				GetImpObj()->getRevolveOptions(pRes);
+				GetImpObj()->getRevolveOptions((OdDbRevolveOptions*)res.UnmanagedObject.ToPointer());
 				return res;
 			}
 			// A null value throws NullReferenceException before the native call.
 			set {
-				OdDbRevolveOptions* pRes;
-				pRes = (OdDbRevolveOptions*)value.UnmanagedObject.ToPointer();
-				GetImpObj()->setRevolveOptions(pRes);
+				GetImpObj()->setRevolveOptions((OdDbRevolveOptions*)value.UnmanagedObject.ToPointer());
 			}
 		}
 	}

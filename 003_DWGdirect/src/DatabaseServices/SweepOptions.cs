@@ -22,7 +22,7 @@ namespace DWGdirect.DatabaseServices {
 		/// ErrorStatus. A null pathEnt throws NullReferenceException before the native call.
 		/// </summary>
 		public unsafe void CheckPathCurve(Entity pathEnt, bool displayErrorMessages) {
-			OdResult res = OdDbSweepOptions.checkPathCurve_Static(GetImpObj(), (OdDbEntity*)pathEnt.GetImpObj(), displayErrorMessages);
+			OdResult res = OdDbSweepOptions.checkPathCurve_Static(GetImpObj(), pathEnt.GetImpObj(), displayErrorMessages);
 			if (res != OdResult.eOk) {
 				throw new DWGdirect.Runtime.Exception((ErrorStatus)res, "Failed CheckPathCurve"); 
 			}
@@ -52,8 +52,7 @@ namespace DWGdirect.DatabaseServices {
         Marshal.FreeHGlobal((IntPtr)pMem);
         throw;
       }
-      IntPtr retValue = new IntPtr(pRes);
-      return new SweepOptions(retValue, true);
+      return new SweepOptions(new IntPtr(pRes), true);
     }
     #endregion
 

@@ -31,8 +31,7 @@ namespace DWGdirect.DatabaseServices
 			set {
         // Only the direction changes and BasePoint stays. A value equal to BasePoint passes a zero
         // vector.
-        Vector3d vec = value - BasePoint;
-				UnitDir = vec;
+        UnitDir = value - BasePoint;
 			}
 		}
 	}
